@@ -1,0 +1,91 @@
+namespace DormeVan.BusinessFacade
+{
+	using System;
+	using System.Data;
+	using DormeVan.BusinessRules;
+	using DormeVan.Common.Data;
+	using System.Runtime.Remoting.Lifetime;
+
+	/// <summary>
+	/// 定义 DormeVan.BusinessFacade 中的 HKEGoodsSystem 类。
+	///
+	/// 摘要：
+	///    DormeVan.BusinessFacade 业务外观类 -- 单证_箱体货物资料类系统
+	/// 说明：
+	///    都继承 MarshalByRefObject 类，因此可以远程访问
+	///    BusinessFacade 的代码是很简洁的，就是调用 BusinessRules 中相应的类的方法，
+	///    并参考其返回值，或者返回或者抛异常
+	/// </summary>
+	///
+	/// <remarks>
+	/// 历史记录 .NETFramework v1.0.3705，2005年2月17日 16:38:33。 HKEGoodsSystem.cs
+	///
+	/// </remarks>
+	public class HKEGoodsSystem : MarshalByRefObject
+	{
+		/// <summary>
+		/// 返回数据
+		/// </summary>
+		/// <param name="id">业务编号</param>
+		/// <returns></returns>
+		public HKEGoodsData GetHKEGoodsByHKEGoodsID( string id )
+		{
+			try
+			{
+				return new HKEGoods().GetHKEGoodsByHKEGoodsID( id ) ;
+			}
+			catch( Exception ex )
+			{
+				throw ex ;
+			}
+		}
+
+		/// <summary>
+		/// 返回数据
+		/// </summary>
+		/// <param name="condition">条件</param>
+		/// <returns></returns>
+		public HKEGoodsData GetHKEGoodsByCondition( string condition )
+		{
+			try
+			{
+				return new HKEGoods().GetHKEGoodsByCondition( condition ) ;
+			}
+			catch( Exception ex )
+			{
+				throw ex ;
+			}
+		}
+		/// <summary>
+		/// 查询
+		/// </summary>
+		/// <returns></returns>
+		public HKEGoodsData QueryHKEGoods( string queryFactor, string secuString  )
+		{
+			try
+			{
+				return new HKEGoods().QueryHKEGoods( queryFactor, secuString ) ;
+			}
+			catch( Exception ex )
+			{
+				throw ex ;
+			}
+		}
+		/// <summary>
+		/// 保存缺省数据修改（参照数据操作）
+		/// </summary>
+		/// <param name="hkegoodsData">数据集</param>
+		/// <returns></returns>
+		public bool SaveHKEGoods( DataSet hkegoodsData )
+		{
+			try
+			{
+				return new HKEGoods().Update( hkegoodsData ) ;
+			}
+			catch( Exception ex )
+			{
+				throw ex ;
+			}
+		}
+	}
+}

@@ -1,0 +1,91 @@
+namespace DormeVan.BusinessFacade
+{
+	using System;
+	using System.Data;
+	using DormeVan.BusinessRules;
+	using DormeVan.Common.Data;
+	using System.Runtime.Remoting.Lifetime;
+
+	/// <summary>
+	/// 定义 DormeVan.BusinessFacade 中的 HKETruckSystem 类。
+	///
+	/// 摘要：
+	///    DormeVan.BusinessFacade 业务外观类 -- 单证_车辆调度表类系统
+	/// 说明：
+	///    都继承 MarshalByRefObject 类，因此可以远程访问
+	///    BusinessFacade 的代码是很简洁的，就是调用 BusinessRules 中相应的类的方法，
+	///    并参考其返回值，或者返回或者抛异常
+	/// </summary>
+	///
+	/// <remarks>
+	/// 历史记录 .NETFramework v1.0.3705，2005年2月17日 16:38:33。 HKETruckSystem.cs
+	///
+	/// </remarks>
+	public class HKETruckSystem : MarshalByRefObject
+	{
+		/// <summary>
+		/// 返回数据
+		/// </summary>
+		/// <param name="id">业务编号</param>
+		/// <returns></returns>
+		public HKETruckData GetHKETruckByHKETruckID( string id )
+		{
+			try
+			{
+				return new HKETruck().GetHKETruckByHKETruckID( id ) ;
+			}
+			catch( Exception ex )
+			{
+				throw ex ;
+			}
+		}
+
+		/// <summary>
+		/// 返回数据
+		/// </summary>
+		/// <param name="condition">条件</param>
+		/// <returns></returns>
+		public HKETruckData GetHKETruckByCondition( string condition )
+		{
+			try
+			{
+				return new HKETruck().GetHKETruckByCondition( condition ) ;
+			}
+			catch( Exception ex )
+			{
+				throw ex ;
+			}
+		}
+		/// <summary>
+		/// 查询
+		/// </summary>
+		/// <returns></returns>
+		public HKETruckData QueryHKETruck( string queryFactor, string secuString  )
+		{
+			try
+			{
+				return new HKETruck().QueryHKETruck( queryFactor, secuString ) ;
+			}
+			catch( Exception ex )
+			{
+				throw ex ;
+			}
+		}
+		/// <summary>
+		/// 保存缺省数据修改（参照数据操作）
+		/// </summary>
+		/// <param name="hketruckData">数据集</param>
+		/// <returns></returns>
+		public bool SaveHKETruck( ref DataSet hketruckData )
+		{
+			try
+			{
+				return new HKETruck().Update( ref hketruckData ) ;
+			}
+			catch( Exception ex )
+			{
+				throw ex ;
+			}
+		}
+	}
+}
