@@ -1,0 +1,83 @@
+-- DormeVan database (MariaDB stands in for the SQL Server the program was written for).
+-- Each table: its key, the columns that some rule reads or writes, and a Remark.
+
+CREATE TABLE IDSerial (SerialName varchar(100) NOT NULL PRIMARY KEY, SerialValue int NOT NULL);
+CREATE TABLE ExchangeRate (ExchangeRateID varchar(40) NOT NULL PRIMARY KEY, MoneyType varchar(10), Rate decimal(18,6), Remark varchar(200));
+CREATE TABLE ObjectVersion (ObjectVersionID varchar(40) NOT NULL PRIMARY KEY, TableName varchar(50), Version int, MemoryDBType varchar(20), Remark varchar(200));
+
+CREATE TABLE BranchBank (BranchBankID varchar(40) NOT NULL PRIMARY KEY, BranchID varchar(40), Remark varchar(200));
+CREATE TABLE CFeeType (CFeeTypeID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE CJobFeeConfig (CJobFeeConfigID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE CJobGoods (CJobGoodsID varchar(40) NOT NULL PRIMARY KEY, CJobID varchar(40), Remark varchar(200));
+CREATE TABLE CJobLog (CJobLogID varchar(40) NOT NULL PRIMARY KEY, CJobID varchar(40), Remark varchar(200));
+CREATE TABLE CJobTruck (CJobTruckID varchar(40) NOT NULL PRIMARY KEY, CJobID varchar(40), Remark varchar(200));
+CREATE TABLE CJobTypeFeeType (CJobTypeFeeTypeID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE CoagentBankAccount (CoagentBankAccountID varchar(40) NOT NULL PRIMARY KEY, CoagentID varchar(40), Remark varchar(200));
+CREATE TABLE CoagentContact (CoagentContactID varchar(40) NOT NULL PRIMARY KEY, CoagentID varchar(40), Remark varchar(200));
+CREATE TABLE CoagentFactory (CoagentFactoryID varchar(40) NOT NULL PRIMARY KEY, CoagentID varchar(40), Remark varchar(200));
+CREATE TABLE CoagentInterface (CoagentInterfaceID varchar(40) NOT NULL PRIMARY KEY, CoagentID varchar(40), Remark varchar(200));
+CREATE TABLE CoagentInvoiceHeader (CoagentInvoiceHeaderID varchar(40) NOT NULL PRIMARY KEY, CoagentID varchar(40), Remark varchar(200));
+CREATE TABLE CoagentSales (CoagentSalesID varchar(40) NOT NULL PRIMARY KEY, CoagentID varchar(40), Remark varchar(200));
+CREATE TABLE ConsolFile (ConsolFileID varchar(40) NOT NULL PRIMARY KEY, ConsolID varchar(40), Remark varchar(200));
+CREATE TABLE ConsolGoods (ConsolGoodsID varchar(40) NOT NULL PRIMARY KEY, ConsolID varchar(40), Remark varchar(200));
+CREATE TABLE ConsolTruckPickInfo (ConsolTruckPickInfoID varchar(40) NOT NULL PRIMARY KEY, ConsolTruckID varchar(40), Remark varchar(200));
+CREATE TABLE ContainerSize (ContainerSizeID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE CustomerAdvice (CustomerAdviceID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE EBooking (EBookingID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE ExceptionLog (ExceptionLogID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE FTContainerNumber (FTContainerNumberID varchar(40) NOT NULL PRIMARY KEY, FTJobID varchar(40), Remark varchar(200));
+CREATE TABLE FileConfig (FileConfigID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE FinanceSystemType (FinanceSystemTypeID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE HKEGoods (HKEGoodsID varchar(40) NOT NULL PRIMARY KEY, HKEOrderID varchar(40), Remark varchar(200));
+CREATE TABLE HKETruck (HKETruckID varchar(40) NOT NULL PRIMARY KEY, HKEDispatchID varchar(40), Remark varchar(200));
+CREATE TABLE HelperCode (HelperCodeID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE Introduce (IntroduceID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE JobAgentAcctBalance (JobAgentAcctBalanceID varchar(40) NOT NULL PRIMARY KEY, JobAgentAcctID varchar(40), Remark varchar(200));
+CREATE TABLE JobCoPrincipal (JobCoPrincipalID varchar(40) NOT NULL PRIMARY KEY, JobID varchar(40), Remark varchar(200));
+CREATE TABLE JobDocTrack (JobDocTrackID varchar(40) NOT NULL PRIMARY KEY, JobID varchar(40), Remark varchar(200));
+CREATE TABLE JobFeeConfirm (JobFeeConfirmID varchar(40) NOT NULL PRIMARY KEY, JobID varchar(40), Remark varchar(200));
+CREATE TABLE JobGoods (JobGoodsID varchar(40) NOT NULL PRIMARY KEY, JobID varchar(40), Remark varchar(200));
+CREATE TABLE JobLog (JobLogID varchar(40) NOT NULL PRIMARY KEY, JobID varchar(40), Remark varchar(200));
+CREATE TABLE JobLogType (JobLogTypeID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE JobTruckPickInfo (JobTruckPickInfoID varchar(40) NOT NULL PRIMARY KEY, JobTruckID varchar(40), Remark varchar(200));
+CREATE TABLE KBControl (KBControlID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE KBItem (KBItemID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE KBItemContent (KBItemContentID varchar(40) NOT NULL PRIMARY KEY, KBItemID varchar(40), Remark varchar(200));
+CREATE TABLE LineDef (LineDefID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE MoneyType (MoneyTypeID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE OAStatDailyTarget (OAStatDailyTargetID varchar(40) NOT NULL PRIMARY KEY, OAStatDailyID varchar(40), Remark varchar(200));
+CREATE TABLE OfficialFile (OfficialFileID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE OperatorDefaultWindow (OperatorDefaultWindowID varchar(40) NOT NULL PRIMARY KEY, OperatorID varchar(40), Remark varchar(200));
+CREATE TABLE OrderFormPickInfo (OrderFormPickInfoID varchar(40) NOT NULL PRIMARY KEY, OrderFormID varchar(40), Remark varchar(200));
+CREATE TABLE Port (PortID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE ReadFlag (ReadFlagID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE RemindItem (RemindItemID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE RemindItemTypeValue (RemindItemTypeValueID varchar(40) NOT NULL PRIMARY KEY, RemindItemID varchar(40), Remark varchar(200));
+CREATE TABLE SClue (SClueID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE SContract (SContractID varchar(40) NOT NULL PRIMARY KEY, SCustomerID varchar(40), Remark varchar(200));
+CREATE TABLE SCustomerActivity (SCustomerActivityID varchar(40) NOT NULL PRIMARY KEY, SCustomerID varchar(40), Remark varchar(200));
+CREATE TABLE SCustomerContact (SCustomerContactID varchar(40) NOT NULL PRIMARY KEY, SCustomerID varchar(40), Remark varchar(200));
+CREATE TABLE SDestinationFeeDetail (SDestinationFeeDetailID varchar(40) NOT NULL PRIMARY KEY, SDestinationFeeID varchar(40), Remark varchar(200));
+CREATE TABLE SFreightIssue (SFreightIssueID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE SMission (SMissionID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE SOpportunity (SOpportunityID varchar(40) NOT NULL PRIMARY KEY, SCustomerID varchar(40), Remark varchar(200));
+CREATE TABLE SPlans (SPlansID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE SQuoteAddOnFee (SQuoteAddOnFeeID varchar(40) NOT NULL PRIMARY KEY, SQuoteID varchar(40), Remark varchar(200));
+CREATE TABLE SROLog (SROLogID varchar(40) NOT NULL PRIMARY KEY, SROID varchar(40), Remark varchar(200));
+CREATE TABLE SRateLCL (SRateLCLID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE SRateSeaAddOnFee (SRateSeaAddOnFeeID varchar(40) NOT NULL PRIMARY KEY, SRateSeaID varchar(40), Remark varchar(200));
+CREATE TABLE SRateSeaDetail (SRateSeaDetailID varchar(40) NOT NULL PRIMARY KEY, SRateSeaID varchar(40), Remark varchar(200));
+CREATE TABLE SResource (SResourceID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE Stack (StackID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE TTruck (TTruckID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE Template (TemplateID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE TemplateScript (TemplateScriptID varchar(40) NOT NULL PRIMARY KEY, TemplateID varchar(40), Remark varchar(200));
+CREATE TABLE TextTemplate (TextTemplateID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE VoucherKIS (VoucherKISID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+
+-- Fee lines of their parents (the columns of JobBalance).
+CREATE TABLE FTJobBalance (FTJobBalanceID varchar(40) NOT NULL PRIMARY KEY, FTJobID varchar(40), CoagentID varchar(40), FeeTypeID varchar(40), BalanceType char(1), MoneyType varchar(10), Amount decimal(18,2), IsCommision tinyint DEFAULT 0, AccountID varchar(40), Remark varchar(200));
+CREATE TABLE OrderFormBalance (OrderFormBalanceID varchar(40) NOT NULL PRIMARY KEY, OrderFormID varchar(40), CoagentID varchar(40), FeeTypeID varchar(40), BalanceType char(1), MoneyType varchar(10), Amount decimal(18,2), IsCommision tinyint DEFAULT 0, AccountID varchar(40), Remark varchar(200));
+CREATE TABLE TJobBalance (TJobBalanceID varchar(40) NOT NULL PRIMARY KEY, TJobID varchar(40), CoagentID varchar(40), FeeTypeID varchar(40), BalanceType char(1), MoneyType varchar(10), Amount decimal(18,2), IsCommision tinyint DEFAULT 0, AccountID varchar(40), Remark varchar(200));
+
+CREATE VIEW VSClue AS SELECT c.* FROM SClue c;

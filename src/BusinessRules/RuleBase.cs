@@ -1,0 +1,161 @@
+using System;
+using System.Data;
+using DormeVan.DataAccess;
+
+namespace DormeVan.BusinessRules
+{
+    /// <summary>
+    /// The shared base of the rules classes: entity X (the class's name) lives in table or view X,
+    /// its key is XID and its rows come back in the data class T.
+    /// </summary>
+    public abstract class RuleBase<T> where T : DataSet, new()
+    {
+        /// <summary>The table or view of this entity.</summary>
+        protected virtual string Table => GetType().Name;
+
+        /// <summary>The key column of this entity.</summary>
+        protected virtual string Key => Table + "ID";
+
+        /// <summary>True where a new key is NewXID(branchID) rather than NextXID().</summary>
+        protected virtual bool ByBranch => false;
+
+        protected static string Where(string condition) => string.IsNullOrEmpty(condition) ? "" : " WHERE " + condition;
+
+        protected static string And(string first, string second) =>
+            string.IsNullOrEmpty(first) ? second : string.IsNullOrEmpty(second) ? first : "(" + first + ") AND (" + second + ")";
+
+        protected static bool Empty(object value) => value == null || value == DBNull.Value || value.ToString() == "";
+
+        /// <summary>The rows of a table or view that the where clause selects, in a new set of type TSet.</summary>
+        protected static TSet Select<TSet>(string table, string where, params object[] values) where TSet : DataSet, new()
+        {
+            using (Database db = new Database())
+                return db.Fill(new TSet(), table, "SELECT * FROM `" + table + "`" + Where(where), values);
+        }
+
+        /// <summary>The rows of SQL text, in one table of a plain DataSet.</summary>
+        protected static DataSet Rows(string table, string sql, params object[] values)
+        {
+            using (Database db = new Database())
+                return db.Fill(new DataSet(), table, sql, values);
+        }
+
+        protected T ByKey(string id) => Select<T>(Table, Key + " = @p0", id);
+
+        protected T ByCondition(string condition) => Select<T>(Table, condition);
+
+        protected T Query(string queryFactor, string secuString) => ByCondition(And(queryFactor, secuString));
+
+        /// <summary>The rows whose key is among the values of the first column of dsID.</summary>
+        protected T ByDSID(DataSet dsID)
+        {
+            DataTable ids = dsID.Tables[0];
+            if (ids.Rows.Count == 0) return ByCondition("1 = 0");
+            string[] names = new string[ids.Rows.Count];
+            object[] values = new object[ids.Rows.Count];
+            for (int i = 0; i < names.Length; i++)
+            {
+                names[i] = "@p" + i;
+                values[i] = ids.Rows[i][0];
+            }
+            return Select<T>(Table, Key + " IN (" + string.Join(", ", names) + ")", values);
+        }
+
+        /// <summary>One set with this entity's row and the rows of the child tables that carry its key.</summary>
+        protected DataSet Info(string id, params string[] children)
+        {
+            using (Database db = new Database())
+            {
+                DataSet ds = db.Fill(new DataSet(), Table, "SELECT * FROM `" + Table + "` WHERE " + Key + " = @p0", id);
+                foreach (string child in children)
+                    db.Fill(ds, child, "SELECT * FROM `" + child + "` WHERE " + Key + " = @p0", id);
+                return ds;
+            }
+        }
+
+        /// <summary>Saves the changed tables of the set, in one transaction.</summary>
+        public bool Update(DataSet ds) => Save(ds);
+
+        /// <summary>Saves the changed tables of the set, in one transaction, new keys handed back.</summary>
+        public bool Update(ref DataSet ds) => Save(ds);
+
+        /// <summary>Saves all the sets in one transaction (see the other Save); true when saved.</summary>
+        protected bool Save(params DataSet[] sets)
+        {
+            using (Database db = new Database(true))
+            {
+                Save(db, sets);
+                db.Commit();
+            }
+            foreach (DataSet ds in sets) ds?.AcceptChanges();
+            return true;
+        }
+
+        /// <summary>
+        /// Saves the sets in order inside db's transaction. A new row whose key is empty gets a new key;
+        /// new rows of later sets whose column of that key is empty get the first row's key of the earlier table.
+        /// </summary>
+        protected void Save(Database db, params DataSet[] sets)
+        {
+            for (int i = 0; i < sets.Length; i++)
+            {
+                if (sets[i] == null) continue;
+                foreach (DataTable table in sets[i].Tables)
+                {
+                    string key = table.TableName == Table ? Key : table.TableName + "ID";
+                    if (!table.Columns.Contains(key)) continue;
+                    DataRow parent = null;
+                    foreach (DataRow row in table.Rows)
+                    {
+                        if (row.RowState == DataRowState.Deleted) continue;
+                        if (row.RowState == DataRowState.Added && Empty(row[key])) row[key] = NewKey(db, table.TableName, row);
+                        if (parent == null) parent = row;
+                    }
+                    for (int j = i + 1; j < sets.Length && parent != null; j++)
+                        if (sets[j] != null)
+                            foreach (DataTable child in sets[j].Tables)
+                                if (child.Columns.Contains(key))
+                                    foreach (DataRow row in child.Rows)
+                                        if (row.RowState == DataRowState.Added && Empty(row[key])) row[key] = parent[key];
+                }
+                db.Save(sets[i]);
+            }
+        }
+
+        /// <summary>A new key for a row of the table: NewXID(branchID) or NextXID().</summary>
+        protected virtual string NewKey(Database db, string table, DataRow row) =>
+            table == Table && ByBranch ? NewID(db, table, row["BranchID"].ToString()) : NextID(db, table);
+
+        /// <summary>The next serial of the table, zero-padded to 10 digits.</summary>
+        protected static string NextID(Database db, string table) => db.NextSerial(table).ToString("D10");
+
+        /// <summary>branchID + yyMM + a 4-digit serial that restarts for each branch and month.</summary>
+        protected static string NewID(Database db, string table, string branchID)
+        {
+            string prefix = branchID + DateTime.Now.ToString("yyMM");
+            return prefix + db.NextSerial(table + prefix).ToString("D4");
+        }
+
+        protected string NextID() => InTransaction(db => NextID(db, Table));
+
+        protected string NewID(string branchID) => InTransaction(db => NewID(db, Table, branchID));
+
+        /// <summary>Runs work in one transaction and commits it.</summary>
+        protected static TResult InTransaction<TResult>(Func<Database, TResult> work)
+        {
+            using (Database db = new Database(true))
+            {
+                TResult result = work(db);
+                db.Commit();
+                return result;
+            }
+        }
+
+        /// <summary>Sets IsDisabled = 1 on the row; true when there was one.</summary>
+        protected bool Disable(string id)
+        {
+            using (Database db = new Database())
+                return db.Execute("UPDATE `" + Table + "` SET IsDisabled = 1 WHERE " + Key + " = @p0", id) > 0;
+        }
+    }
+}
