@@ -81,3 +81,36 @@ CREATE TABLE OrderFormBalance (OrderFormBalanceID varchar(40) NOT NULL PRIMARY K
 CREATE TABLE TJobBalance (TJobBalanceID varchar(40) NOT NULL PRIMARY KEY, TJobID varchar(40), CoagentID varchar(40), FeeTypeID varchar(40), BalanceType char(1), MoneyType varchar(10), Amount decimal(18,2), IsCommision tinyint DEFAULT 0, AccountID varchar(40), Remark varchar(200));
 
 CREATE VIEW VSClue AS SELECT c.* FROM SClue c;
+
+-- Users, roles, machine authorization, sessions, notices and system services.
+CREATE TABLE Operator (OperatorID varchar(40) NOT NULL PRIMARY KEY, OperatorName varchar(50), LoginName varchar(50), Password varchar(50), BranchID varchar(40), IsDisabled tinyint DEFAULT 0, Remark varchar(200));
+CREATE TABLE OperatorRole (OperatorRoleID varchar(40) NOT NULL PRIMARY KEY, OperatorID varchar(40), RoleID varchar(40), Remark varchar(200));
+CREATE TABLE Role (RoleID varchar(40) NOT NULL PRIMARY KEY, RoleName varchar(50), Remark varchar(200));
+CREATE TABLE RoleDef (RoleDefID varchar(40) NOT NULL PRIMARY KEY, RoleID varchar(40), SecuObjID varchar(40), Remark varchar(200));
+CREATE TABLE SecuObj (SecuObjID varchar(40) NOT NULL PRIMARY KEY, SecuObjName varchar(100), Remark varchar(200));
+CREATE TABLE AuthorizedMachine (AuthorizedMachineID varchar(100) NOT NULL PRIMARY KEY, CompanyName varchar(100), ContactName varchar(50), Tel varchar(50), MSN varchar(100),
+  IsAuthorized tinyint DEFAULT 0, IsDisabled tinyint DEFAULT 0, ApplyTime datetime, HostName varchar(100), UserIP varchar(50), CheckTime datetime, Remark varchar(200));
+CREATE TABLE Session (SessionID varchar(40) NOT NULL PRIMARY KEY, OperatorID varchar(40), IsOnline tinyint DEFAULT 0, Remark varchar(200));
+CREATE TABLE SysParm (SysParmID varchar(40) NOT NULL PRIMARY KEY, ParmValue varchar(200), Remark varchar(200));
+CREATE TABLE Notice (NoticeID varchar(40) NOT NULL PRIMARY KEY, OperatorID varchar(40), BranchID varchar(40), NoticeTypeID varchar(40), Title varchar(200), Content text,
+  Attribute1 varchar(200), Attribute2 varchar(200), Attribute3 varchar(200), Attribute4 varchar(200), IsNeedGrand tinyint DEFAULT 0, Creator varchar(40), CreateTime datetime,
+  IsProcessed tinyint DEFAULT 0, ProcessTime datetime, Remark varchar(200));
+CREATE TABLE CodeTable (CTID varchar(40) NOT NULL PRIMARY KEY, TableName varchar(50), Code varchar(50), Name varchar(100));
+CREATE TABLE CodeTableMng (CodeTableMngID varchar(40) NOT NULL PRIMARY KEY, TableName varchar(50), Description varchar(200), Remark varchar(200));
+CREATE TABLE DataHistory (DataHistoryID varchar(40) NOT NULL PRIMARY KEY, TableName varchar(50), KeyValue varchar(100), FieldName varchar(50), OldValue varchar(200),
+  NewValue varchar(200), ChangeTime datetime, Remark varchar(200));
+CREATE TABLE OAStatDaily (OAStatDailyID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+
+-- The reference tables a client caches (GetMemoryDB).
+INSERT INTO ObjectVersion (ObjectVersionID, TableName, Version, MemoryDBType) VALUES
+  ('MoneyType', 'MoneyType', 1, 'Base'), ('Port', 'Port', 1, 'Base'), ('ContainerSize', 'ContainerSize', 1, 'Base'), ('ExchangeRate', 'ExchangeRate', 1, 'Finance');
+
+DELIMITER //
+-- The operators with their role names that match the condition.
+CREATE PROCEDURE sp_OperatorRole(IN p_Condition TEXT)
+BEGIN
+  SET @s = CONCAT('SELECT * FROM (SELECT o.OperatorID, o.OperatorName, o.LoginName, o.BranchID, r.RoleID, r.RoleName FROM Operator o ',
+    'JOIN OperatorRole x ON x.OperatorID = o.OperatorID JOIN Role r ON r.RoleID = x.RoleID) t WHERE ', p_Condition);
+  PREPARE st FROM @s; EXECUTE st; DEALLOCATE PREPARE st;
+END //
+DELIMITER ;

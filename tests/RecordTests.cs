@@ -10,9 +10,12 @@ namespace DormeVan.Tests
     /// <summary>The plain record jobs, the numbering and the saves that every rules class rests on.</summary>
     public class RecordTests
     {
+        /// <summary>Calls the facade's method of that name with the fewest parameters; missing sets are null.</summary>
         public static object Call(object facade, string name, params object[] args)
         {
-            MethodInfo method = facade.GetType().GetMethods().First(m => m.Name == name && m.GetParameters().Length == args.Length);
+            MethodInfo method = facade.GetType().GetMethods().Where(m => m.Name == name && m.GetParameters().Length >= args.Length)
+                .OrderBy(m => m.GetParameters().Length).First();
+            Array.Resize(ref args, method.GetParameters().Length);
             try { return method.Invoke(facade, args); }
             catch (TargetInvocationException ex) { throw ex.InnerException; }
         }
@@ -28,6 +31,7 @@ namespace DormeVan.Tests
                 : Call(facade, "Get" + entity + "ByCondition", entity + "ID = '" + id + "'"))).Tables[entity];
 
         [Theory]
+        [InlineData("AuthorizedMachine")]
         [InlineData("BranchBank")]
         [InlineData("CFeeType")]
         [InlineData("CJobFeeConfig")]
@@ -41,11 +45,13 @@ namespace DormeVan.Tests
         [InlineData("CoagentInterface")]
         [InlineData("CoagentInvoiceHeader")]
         [InlineData("CoagentSales")]
+        [InlineData("CodeTableMng")]
         [InlineData("ConsolFile")]
         [InlineData("ConsolGoods")]
         [InlineData("ConsolTruckPickInfo")]
         [InlineData("ContainerSize")]
         [InlineData("CustomerAdvice")]
+        [InlineData("DataHistory")]
         [InlineData("EBooking")]
         [InlineData("ExceptionLog")]
         [InlineData("ExchangeRate")]
@@ -66,13 +72,16 @@ namespace DormeVan.Tests
         [InlineData("JobLogType")]
         [InlineData("JobTruckPickInfo")]
         [InlineData("KBControl")]
-        [InlineData("KBItemContent")]
         [InlineData("KBItem")]
+        [InlineData("KBItemContent")]
         [InlineData("LineDef")]
         [InlineData("MoneyType")]
+        [InlineData("Notice")]
+        [InlineData("OAStatDaily")]
         [InlineData("OAStatDailyTarget")]
         [InlineData("ObjectVersion")]
         [InlineData("OfficialFile")]
+        [InlineData("Operator")]
         [InlineData("OperatorDefaultWindow")]
         [InlineData("OrderFormBalance")]
         [InlineData("OrderFormPickInfo")]
@@ -80,6 +89,7 @@ namespace DormeVan.Tests
         [InlineData("ReadFlag")]
         [InlineData("RemindItem")]
         [InlineData("RemindItemTypeValue")]
+        [InlineData("Role")]
         [InlineData("SClue")]
         [InlineData("SContract")]
         [InlineData("SCustomerActivity")]
@@ -95,11 +105,13 @@ namespace DormeVan.Tests
         [InlineData("SRateSeaAddOnFee")]
         [InlineData("SRateSeaDetail")]
         [InlineData("SResource")]
+        [InlineData("Session")]
         [InlineData("Stack")]
+        [InlineData("SysParm")]
         [InlineData("TJobBalance")]
         [InlineData("TTruck")]
-        [InlineData("TemplateScript")]
         [InlineData("Template")]
+        [InlineData("TemplateScript")]
         [InlineData("TextTemplate")]
         [InlineData("VoucherKIS")]
         public void RecordIsSavedReadQueriedChangedAndDeleted(string entity)
