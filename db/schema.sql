@@ -114,3 +114,29 @@ BEGIN
   PREPARE st FROM @s; EXECUTE st; DEALLOCATE PREPARE st;
 END //
 DELIMITER ;
+
+-- Branches, partners and the sales desk.
+CREATE TABLE Coagent (CoagentID varchar(40) NOT NULL PRIMARY KEY, CoagentName varchar(100), BranchID varchar(40), IsDisabled tinyint DEFAULT 0, Remark varchar(200));
+CREATE TABLE Branch (BranchID varchar(40) NOT NULL PRIMARY KEY, BranchName varchar(100), CoagentID varchar(40), Remark varchar(200));
+CREATE TABLE BranchProperty (BranchPropertyID varchar(40) NOT NULL PRIMARY KEY, BranchID varchar(40), Remark varchar(200));
+CREATE TABLE BranchVoucherConfig (BranchVoucherConfigID varchar(40) NOT NULL PRIMARY KEY, BranchID varchar(40), Remark varchar(200));
+CREATE TABLE CoagentPort (CoagentPortID varchar(40) NOT NULL PRIMARY KEY, CoagentID varchar(40), Remark varchar(200));
+CREATE TABLE Account (AccountID varchar(40) NOT NULL PRIMARY KEY, AccountNO varchar(50), AccountType char(1), BranchID varchar(40), CoagentID varchar(40), JobID varchar(40),
+  MoneyType varchar(10), Amount decimal(18,2) DEFAULT 0, PaidAmount decimal(18,2) DEFAULT 0, IsCommision tinyint DEFAULT 0, IsPayApplyPermit tinyint DEFAULT 0,
+  PermitOperatorID varchar(40), AccountDesc varchar(200), IsDisabled tinyint DEFAULT 0, Creator varchar(40), CreateTime datetime);
+CREATE TABLE SCustomer (SCustomerID varchar(40) NOT NULL PRIMARY KEY, SCustomerName varchar(100), Remark varchar(200));
+CREATE TABLE SAddOnFee (SAddOnFeeID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE SDestinationFee (SDestinationFeeID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE SFreightApply (SFreightApplyID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE SFreightApplyDetail (SFreightApplyDetailID varchar(40) NOT NULL PRIMARY KEY, SFreightApplyID varchar(40), Remark varchar(200));
+CREATE TABLE SFreightApplyContent (SFreightApplyContentID varchar(40) NOT NULL PRIMARY KEY, SFreightApplyID varchar(40), Remark varchar(200));
+CREATE TABLE SQuote (SQuoteID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE SRO (SROID varchar(40) NOT NULL PRIMARY KEY, SCustomerID varchar(40), Remark varchar(200));
+CREATE TABLE SROPackage (SROPackageID varchar(40) NOT NULL PRIMARY KEY, SROID varchar(40), Remark varchar(200));
+CREATE TABLE SROContent (SROContentID varchar(40) NOT NULL PRIMARY KEY, SROID varchar(40), Remark varchar(200));
+CREATE TABLE SRateSea (SRateSeaID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+
+CREATE VIEW VCoagent AS SELECT c.*, b.BranchName FROM Coagent c LEFT JOIN Branch b ON b.BranchID = c.BranchID;
+CREATE VIEW VSCustomer AS SELECT c.*, (SELECT COUNT(*) FROM SCustomerContact x WHERE x.SCustomerID = c.SCustomerID) AS ContactCount FROM SCustomer c;
+CREATE VIEW VSOpportunity AS SELECT o.*, c.SCustomerName FROM SOpportunity o LEFT JOIN SCustomer c ON c.SCustomerID = o.SCustomerID;
+CREATE VIEW VSRO AS SELECT o.*, c.SCustomerName FROM SRO o LEFT JOIN SCustomer c ON c.SCustomerID = o.SCustomerID;

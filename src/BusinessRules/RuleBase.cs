@@ -61,14 +61,14 @@ namespace DormeVan.BusinessRules
             return Select<T>(Table, Key + " IN (" + string.Join(", ", names) + ")", values);
         }
 
-        /// <summary>One set with this entity's row and the rows of the child tables that carry its key.</summary>
-        protected DataSet Info(string id, params string[] children)
+        /// <summary>One set with the rows of each table whose column of this entity's key is id, each under its own name.</summary>
+        protected DataSet KeyRows(string id, params string[] tables)
         {
             using (Database db = new Database())
             {
-                DataSet ds = db.Fill(new DataSet(), Table, "SELECT * FROM `" + Table + "` WHERE " + Key + " = @p0", id);
-                foreach (string child in children)
-                    db.Fill(ds, child, "SELECT * FROM `" + child + "` WHERE " + Key + " = @p0", id);
+                DataSet ds = new DataSet();
+                foreach (string table in tables)
+                    db.Fill(ds, table, "SELECT * FROM `" + table + "` WHERE " + Key + " = @p0", id);
                 return ds;
             }
         }
@@ -136,7 +136,7 @@ namespace DormeVan.BusinessRules
             return prefix + db.NextSerial(table + prefix).ToString("D4");
         }
 
-        protected string NextID() => InTransaction(db => NextID(db, Table));
+        protected string NextID(string table = null) => InTransaction(db => NextID(db, table ?? Table));
 
         protected string NewID(string branchID) => InTransaction(db => NewID(db, Table, branchID));
 
