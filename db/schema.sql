@@ -28,7 +28,7 @@ CREATE TABLE ExceptionLog (ExceptionLogID varchar(40) NOT NULL PRIMARY KEY, Rema
 CREATE TABLE FTContainerNumber (FTContainerNumberID varchar(40) NOT NULL PRIMARY KEY, FTJobID varchar(40), Remark varchar(200));
 CREATE TABLE FileConfig (FileConfigID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
 CREATE TABLE FinanceSystemType (FinanceSystemTypeID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
-CREATE TABLE HKEGoods (HKEGoodsID varchar(40) NOT NULL PRIMARY KEY, HKEOrderID varchar(40), Remark varchar(200));
+CREATE TABLE HKEGoods (HKEGoodsID varchar(40) NOT NULL PRIMARY KEY, HKEOrderID varchar(40), HKEDispatchID varchar(40), Pieces int, Weight decimal(18,2), Remark varchar(200));
 CREATE TABLE HKETruck (HKETruckID varchar(40) NOT NULL PRIMARY KEY, HKEDispatchID varchar(40), Remark varchar(200));
 CREATE TABLE HelperCode (HelperCodeID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
 CREATE TABLE Introduce (IntroduceID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
@@ -36,7 +36,7 @@ CREATE TABLE JobAgentAcctBalance (JobAgentAcctBalanceID varchar(40) NOT NULL PRI
 CREATE TABLE JobCoPrincipal (JobCoPrincipalID varchar(40) NOT NULL PRIMARY KEY, JobID varchar(40), Remark varchar(200));
 CREATE TABLE JobDocTrack (JobDocTrackID varchar(40) NOT NULL PRIMARY KEY, JobID varchar(40), Remark varchar(200));
 CREATE TABLE JobFeeConfirm (JobFeeConfirmID varchar(40) NOT NULL PRIMARY KEY, JobID varchar(40), Remark varchar(200));
-CREATE TABLE JobGoods (JobGoodsID varchar(40) NOT NULL PRIMARY KEY, JobID varchar(40), Remark varchar(200));
+CREATE TABLE JobGoods (JobGoodsID varchar(40) NOT NULL PRIMARY KEY, JobID varchar(40), JobFileID varchar(40), BLNo varchar(50), Remark varchar(200));
 CREATE TABLE JobLog (JobLogID varchar(40) NOT NULL PRIMARY KEY, JobID varchar(40), Remark varchar(200));
 CREATE TABLE JobLogType (JobLogTypeID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
 CREATE TABLE JobTruckPickInfo (JobTruckPickInfoID varchar(40) NOT NULL PRIMARY KEY, JobTruckID varchar(40), Remark varchar(200));
@@ -69,7 +69,7 @@ CREATE TABLE SRateSeaAddOnFee (SRateSeaAddOnFeeID varchar(40) NOT NULL PRIMARY K
 CREATE TABLE SRateSeaDetail (SRateSeaDetailID varchar(40) NOT NULL PRIMARY KEY, SRateSeaID varchar(40), Remark varchar(200));
 CREATE TABLE SResource (SResourceID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
 CREATE TABLE Stack (StackID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
-CREATE TABLE TTruck (TTruckID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
+CREATE TABLE TTruck (TTruckID varchar(40) NOT NULL PRIMARY KEY, TruckNo varchar(20), Remark varchar(200));
 CREATE TABLE Template (TemplateID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
 CREATE TABLE TemplateScript (TemplateScriptID varchar(40) NOT NULL PRIMARY KEY, TemplateID varchar(40), Remark varchar(200));
 CREATE TABLE TextTemplate (TextTemplateID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
@@ -140,3 +140,39 @@ CREATE VIEW VCoagent AS SELECT c.*, b.BranchName FROM Coagent c LEFT JOIN Branch
 CREATE VIEW VSCustomer AS SELECT c.*, (SELECT COUNT(*) FROM SCustomerContact x WHERE x.SCustomerID = c.SCustomerID) AS ContactCount FROM SCustomer c;
 CREATE VIEW VSOpportunity AS SELECT o.*, c.SCustomerName FROM SOpportunity o LEFT JOIN SCustomer c ON c.SCustomerID = o.SCustomerID;
 CREATE VIEW VSRO AS SELECT o.*, c.SCustomerName FROM SRO o LEFT JOIN SCustomer c ON c.SCustomerID = o.SCustomerID;
+
+-- Operations: jobs, consolidations, trucking, express orders and their documents.
+CREATE TABLE Job (JobID varchar(40) NOT NULL PRIMARY KEY, BranchID varchar(40), CoagentID varchar(40), AgentID varchar(40), IsPart tinyint DEFAULT 0, ConsolID varchar(40),
+  IsDisabled tinyint DEFAULT 0, CreateTime datetime, Remark varchar(200));
+CREATE TABLE JobBalance (JobBalanceID varchar(40) NOT NULL PRIMARY KEY, JobID varchar(40), CoagentID varchar(40), FeeTypeID varchar(40), BalanceType char(1), MoneyType varchar(10), Amount decimal(18,2), IsCommision tinyint DEFAULT 0, AccountID varchar(40), Remark varchar(200));
+CREATE TABLE JobCustoms (JobCustomsID varchar(40) NOT NULL PRIMARY KEY, JobID varchar(40), Remark varchar(200));
+CREATE TABLE JobFile (JobFileID varchar(40) NOT NULL PRIMARY KEY, JobID varchar(40), BLNo varchar(50), Remark varchar(200));
+CREATE TABLE JobTruck (JobTruckID varchar(40) NOT NULL PRIMARY KEY, JobID varchar(40), IsDisabled tinyint DEFAULT 0, Remark varchar(200));
+CREATE TABLE JobAgentAcct (JobAgentAcctID varchar(40) NOT NULL PRIMARY KEY, JobID varchar(40), Remark varchar(200));
+CREATE TABLE OrderForm (OrderFormID varchar(40) NOT NULL PRIMARY KEY, IsFinished tinyint DEFAULT 0, Remark varchar(200));
+CREATE TABLE Consol (ConsolID varchar(40) NOT NULL PRIMARY KEY, BranchID varchar(40), Remark varchar(200));
+CREATE TABLE ConsolBalance (ConsolBalanceID varchar(40) NOT NULL PRIMARY KEY, ConsolID varchar(40), CoagentID varchar(40), FeeTypeID varchar(40), BalanceType char(1), MoneyType varchar(10), Amount decimal(18,2), IsCommision tinyint DEFAULT 0, AccountID varchar(40), Remark varchar(200));
+CREATE TABLE ConsolTruck (ConsolTruckID varchar(40) NOT NULL PRIMARY KEY, ConsolID varchar(40), Remark varchar(200));
+CREATE TABLE ConsolLog (ConsolLogID varchar(40) NOT NULL PRIMARY KEY, ConsolID varchar(40), Remark varchar(200));
+CREATE TABLE FTJob (FTJobID varchar(40) NOT NULL PRIMARY KEY, BranchID varchar(40), Remark varchar(200));
+CREATE TABLE CJob (CJobID varchar(40) NOT NULL PRIMARY KEY, BranchID varchar(40), Remark varchar(200));
+CREATE TABLE CJobBalance (CJobBalanceID varchar(40) NOT NULL PRIMARY KEY, CJobID varchar(40), CoagentID varchar(40), FeeTypeID varchar(40), BalanceType char(1), MoneyType varchar(10), Amount decimal(18,2), IsCommision tinyint DEFAULT 0, AccountID varchar(40), Remark varchar(200));
+CREATE TABLE CJobJoinPage (CJobJoinPageID varchar(40) NOT NULL PRIMARY KEY, CJobID varchar(40), Remark varchar(200));
+CREATE TABLE CJobTruckPickInfo (CJobTruckPickInfoID varchar(40) NOT NULL PRIMARY KEY, CJobTruckID varchar(40), Remark varchar(200));
+CREATE TABLE HKEOrder (HKEOrderID varchar(40) NOT NULL PRIMARY KEY, BranchID varchar(40), CoagentID varchar(40), Remark varchar(200));
+CREATE TABLE HKEBalance (HKEBalanceID varchar(40) NOT NULL PRIMARY KEY, HKEOrderID varchar(40), CoagentID varchar(40), FeeTypeID varchar(40), BalanceType char(1), MoneyType varchar(10), Amount decimal(18,2), IsCommision tinyint DEFAULT 0, AccountID varchar(40), Remark varchar(200));
+CREATE TABLE HKEDispatch (HKEDispatchID varchar(40) NOT NULL PRIMARY KEY, BranchID varchar(40), Remark varchar(200));
+CREATE TABLE TJob (TJobID varchar(40) NOT NULL PRIMARY KEY, BranchID varchar(40), Remark varchar(200));
+CREATE TABLE TTruckSource (TTruckSourceID varchar(40) NOT NULL PRIMARY KEY, BranchID varchar(40), TTruckID varchar(40), Remark varchar(200));
+
+CREATE VIEW v_Job AS SELECT j.*, p.CoagentName AS PrincipalName, a.CoagentName AS AgentName FROM Job j
+  LEFT JOIN Coagent p ON p.CoagentID = j.CoagentID LEFT JOIN Coagent a ON a.CoagentID = j.AgentID;
+CREATE VIEW VJobBalance AS SELECT b.*, c.CoagentName, a.AccountNO FROM JobBalance b
+  LEFT JOIN Coagent c ON c.CoagentID = b.CoagentID LEFT JOIN Account a ON a.AccountID = b.AccountID;
+CREATE VIEW JobBalanceTotal AS SELECT JobID, MoneyType, SUM(CASE WHEN BalanceType = 'R' THEN Amount ELSE 0 END) AS Receivable,
+  SUM(CASE WHEN BalanceType = 'P' THEN Amount ELSE 0 END) AS Payable, SUM(CASE BalanceType WHEN 'R' THEN Amount WHEN 'P' THEN -Amount ELSE 0 END) AS Profit
+  FROM JobBalance GROUP BY JobID, MoneyType;
+CREATE VIEW HKEVOrder AS SELECT o.*, COUNT(g.HKEGoodsID) AS GoodsCount, IFNULL(SUM(g.Pieces), 0) AS Pieces, IFNULL(SUM(g.Weight), 0) AS Weight
+  FROM HKEOrder o LEFT JOIN HKEGoods g ON g.HKEOrderID = o.HKEOrderID GROUP BY o.HKEOrderID;
+CREATE VIEW VOrderGoods AS SELECT g.*, o.BranchID, o.CoagentID FROM HKEGoods g JOIN HKEOrder o ON o.HKEOrderID = g.HKEOrderID;
+CREATE VIEW VTTruckSource AS SELECT s.*, t.TruckNo FROM TTruckSource s LEFT JOIN TTruck t ON t.TTruckID = s.TTruckID;

@@ -35,10 +35,12 @@ namespace DormeVan.Tests
         [InlineData("Branch")]
         [InlineData("BranchBank")]
         [InlineData("CFeeType")]
+        [InlineData("CJob")]
         [InlineData("CJobFeeConfig")]
         [InlineData("CJobGoods")]
         [InlineData("CJobLog")]
         [InlineData("CJobTruck")]
+        [InlineData("CJobTruckPickInfo")]
         [InlineData("CJobTypeFeeType")]
         [InlineData("Coagent")]
         [InlineData("CoagentBankAccount")]
@@ -48,8 +50,10 @@ namespace DormeVan.Tests
         [InlineData("CoagentInvoiceHeader")]
         [InlineData("CoagentSales")]
         [InlineData("CodeTableMng")]
+        [InlineData("Consol")]
         [InlineData("ConsolFile")]
         [InlineData("ConsolGoods")]
+        [InlineData("ConsolTruck")]
         [InlineData("ConsolTruckPickInfo")]
         [InlineData("ContainerSize")]
         [InlineData("CustomerAdvice")]
@@ -58,20 +62,29 @@ namespace DormeVan.Tests
         [InlineData("ExceptionLog")]
         [InlineData("ExchangeRate")]
         [InlineData("FTContainerNumber")]
+        [InlineData("FTJob")]
         [InlineData("FTJobBalance")]
         [InlineData("FileConfig")]
         [InlineData("FinanceSystemType")]
+        [InlineData("HKEDispatch")]
         [InlineData("HKEGoods")]
+        [InlineData("HKEOrder")]
         [InlineData("HKETruck")]
         [InlineData("HelperCode")]
         [InlineData("Introduce")]
+        [InlineData("Job")]
+        [InlineData("JobAgentAcct")]
         [InlineData("JobAgentAcctBalance")]
+        [InlineData("JobBalance")]
         [InlineData("JobCoPrincipal")]
+        [InlineData("JobCustoms")]
         [InlineData("JobDocTrack")]
         [InlineData("JobFeeConfirm")]
+        [InlineData("JobFile")]
         [InlineData("JobGoods")]
         [InlineData("JobLog")]
         [InlineData("JobLogType")]
+        [InlineData("JobTruck")]
         [InlineData("JobTruckPickInfo")]
         [InlineData("KBControl")]
         [InlineData("KBItem")]
@@ -85,6 +98,7 @@ namespace DormeVan.Tests
         [InlineData("OfficialFile")]
         [InlineData("Operator")]
         [InlineData("OperatorDefaultWindow")]
+        [InlineData("OrderForm")]
         [InlineData("OrderFormBalance")]
         [InlineData("OrderFormPickInfo")]
         [InlineData("Port")]
@@ -117,8 +131,10 @@ namespace DormeVan.Tests
         [InlineData("Session")]
         [InlineData("Stack")]
         [InlineData("SysParm")]
+        [InlineData("TJob")]
         [InlineData("TJobBalance")]
         [InlineData("TTruck")]
+        [InlineData("TTruckSource")]
         [InlineData("Template")]
         [InlineData("TemplateScript")]
         [InlineData("TextTemplate")]
@@ -139,8 +155,8 @@ namespace DormeVan.Tests
             Assert.Single(((DataSet)Call(facade, "Get" + entity + "ByCondition", where)).Tables[entity].Rows);
             if (facade.GetType().GetMethod("Query" + entity) != null)
             {
-                Assert.Single(((DataSet)Call(facade, "Query" + entity, where, "Remark = 'first'")).Tables[entity].Rows);
-                Assert.Empty(((DataSet)Call(facade, "Query" + entity, where, "Remark = 'other'")).Tables[entity].Rows);
+                Assert.Single(((DataSet)Call(facade, "Query" + entity, where, "Remark = 'first'")).Tables[0].Rows);
+                Assert.Empty(((DataSet)Call(facade, "Query" + entity, where, "Remark = 'other'")).Tables[0].Rows);
             }
             if (entity == "SClue")
                 Assert.Single(new VSClueSystem().GetVSClueByCondition("SClueID = '" + id + "'").Tables["VSClue"].Rows);

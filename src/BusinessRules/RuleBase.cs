@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using DormeVan.DataAccess;
 
 namespace DormeVan.BusinessRules
@@ -80,11 +81,14 @@ namespace DormeVan.BusinessRules
         public bool Update(ref DataSet ds) => Save(ds);
 
         /// <summary>Saves all the sets in one transaction (see the other Save); true when saved.</summary>
-        protected bool Save(params DataSet[] sets)
+        protected bool Save(params DataSet[] sets) => Transaction(db => Save(db, sets), sets);
+
+        /// <summary>Runs work in one transaction; once committed, the sets' changes are accepted. True when done.</summary>
+        protected static bool Transaction(Action<Database> work, params DataSet[] sets)
         {
             using (Database db = new Database(true))
             {
-                Save(db, sets);
+                work(db);
                 db.Commit();
             }
             foreach (DataSet ds in sets) ds?.AcceptChanges();
@@ -104,22 +108,25 @@ namespace DormeVan.BusinessRules
                 {
                     string key = table.TableName == Table ? Key : table.TableName + "ID";
                     if (!table.Columns.Contains(key)) continue;
-                    DataRow parent = null;
-                    foreach (DataRow row in table.Rows)
-                    {
-                        if (row.RowState == DataRowState.Deleted) continue;
+                    foreach (DataRow row in Live(table))
                         if (row.RowState == DataRowState.Added && Empty(row[key])) row[key] = NewKey(db, table.TableName, row);
-                        if (parent == null) parent = row;
-                    }
-                    for (int j = i + 1; j < sets.Length && parent != null; j++)
-                        if (sets[j] != null)
-                            foreach (DataTable child in sets[j].Tables)
-                                if (child.Columns.Contains(key))
-                                    foreach (DataRow row in child.Rows)
-                                        if (row.RowState == DataRowState.Added && Empty(row[key])) row[key] = parent[key];
+                    if (Live(table).Length > 0) HandDown(key, Live(table)[0][key], sets.Skip(i + 1).ToArray());
                 }
                 db.Save(sets[i]);
             }
+        }
+
+        /// <summary>The rows of the table that are not deleted.</summary>
+        protected static DataRow[] Live(DataTable table) => table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToArray();
+
+        /// <summary>New rows of the sets whose column key is empty get the value.</summary>
+        protected static void HandDown(string key, object value, params DataSet[] sets)
+        {
+            foreach (DataSet ds in sets.Where(s => s != null))
+                foreach (DataTable table in ds.Tables)
+                    if (table.Columns.Contains(key))
+                        foreach (DataRow row in Live(table))
+                            if (row.RowState == DataRowState.Added && Empty(row[key])) row[key] = value;
         }
 
         /// <summary>A new key for a row of the table: NewXID(branchID) or NextXID().</summary>
