@@ -123,7 +123,7 @@ CREATE TABLE BranchVoucherConfig (BranchVoucherConfigID varchar(40) NOT NULL PRI
 CREATE TABLE CoagentPort (CoagentPortID varchar(40) NOT NULL PRIMARY KEY, CoagentID varchar(40), Remark varchar(200));
 CREATE TABLE Account (AccountID varchar(40) NOT NULL PRIMARY KEY, AccountNO varchar(50), AccountType char(1), BranchID varchar(40), CoagentID varchar(40), JobID varchar(40),
   MoneyType varchar(10), Amount decimal(18,2) DEFAULT 0, PaidAmount decimal(18,2) DEFAULT 0, IsCommision tinyint DEFAULT 0, IsPayApplyPermit tinyint DEFAULT 0,
-  PermitOperatorID varchar(40), AccountDesc varchar(200), IsDisabled tinyint DEFAULT 0, Creator varchar(40), CreateTime datetime);
+  PermitOperatorID varchar(40), AccountDesc varchar(200), IsDisabled tinyint DEFAULT 0, Creator varchar(40), CreateTime datetime, Remark varchar(200));
 CREATE TABLE SCustomer (SCustomerID varchar(40) NOT NULL PRIMARY KEY, SCustomerName varchar(100), Remark varchar(200));
 CREATE TABLE SAddOnFee (SAddOnFeeID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
 CREATE TABLE SDestinationFee (SDestinationFeeID varchar(40) NOT NULL PRIMARY KEY, Remark varchar(200));
@@ -144,14 +144,14 @@ CREATE VIEW VSRO AS SELECT o.*, c.SCustomerName FROM SRO o LEFT JOIN SCustomer c
 -- Operations: jobs, consolidations, trucking, express orders and their documents.
 CREATE TABLE Job (JobID varchar(40) NOT NULL PRIMARY KEY, BranchID varchar(40), CoagentID varchar(40), AgentID varchar(40), IsPart tinyint DEFAULT 0, ConsolID varchar(40),
   IsDisabled tinyint DEFAULT 0, CreateTime datetime, Remark varchar(200));
-CREATE TABLE JobBalance (JobBalanceID varchar(40) NOT NULL PRIMARY KEY, JobID varchar(40), CoagentID varchar(40), FeeTypeID varchar(40), BalanceType char(1), MoneyType varchar(10), Amount decimal(18,2), IsCommision tinyint DEFAULT 0, AccountID varchar(40), Remark varchar(200));
+CREATE TABLE JobBalance (JobBalanceID varchar(40) NOT NULL PRIMARY KEY, JobID varchar(40), ConsolBalanceID varchar(40), CoagentID varchar(40), FeeTypeID varchar(40), BalanceType char(1), MoneyType varchar(10), Amount decimal(18,2), IsCommision tinyint DEFAULT 0, AccountID varchar(40), Remark varchar(200));
 CREATE TABLE JobCustoms (JobCustomsID varchar(40) NOT NULL PRIMARY KEY, JobID varchar(40), Remark varchar(200));
 CREATE TABLE JobFile (JobFileID varchar(40) NOT NULL PRIMARY KEY, JobID varchar(40), BLNo varchar(50), Remark varchar(200));
 CREATE TABLE JobTruck (JobTruckID varchar(40) NOT NULL PRIMARY KEY, JobID varchar(40), IsDisabled tinyint DEFAULT 0, Remark varchar(200));
 CREATE TABLE JobAgentAcct (JobAgentAcctID varchar(40) NOT NULL PRIMARY KEY, JobID varchar(40), Remark varchar(200));
 CREATE TABLE OrderForm (OrderFormID varchar(40) NOT NULL PRIMARY KEY, IsFinished tinyint DEFAULT 0, Remark varchar(200));
 CREATE TABLE Consol (ConsolID varchar(40) NOT NULL PRIMARY KEY, BranchID varchar(40), Remark varchar(200));
-CREATE TABLE ConsolBalance (ConsolBalanceID varchar(40) NOT NULL PRIMARY KEY, ConsolID varchar(40), CoagentID varchar(40), FeeTypeID varchar(40), BalanceType char(1), MoneyType varchar(10), Amount decimal(18,2), IsCommision tinyint DEFAULT 0, AccountID varchar(40), Remark varchar(200));
+CREATE TABLE ConsolBalance (ConsolBalanceID varchar(40) NOT NULL PRIMARY KEY, ConsolID varchar(40), IsDispart tinyint DEFAULT 0, CoagentID varchar(40), FeeTypeID varchar(40), BalanceType char(1), MoneyType varchar(10), Amount decimal(18,2), IsCommision tinyint DEFAULT 0, AccountID varchar(40), Remark varchar(200));
 CREATE TABLE ConsolTruck (ConsolTruckID varchar(40) NOT NULL PRIMARY KEY, ConsolID varchar(40), Remark varchar(200));
 CREATE TABLE ConsolLog (ConsolLogID varchar(40) NOT NULL PRIMARY KEY, ConsolID varchar(40), Remark varchar(200));
 CREATE TABLE FTJob (FTJobID varchar(40) NOT NULL PRIMARY KEY, BranchID varchar(40), Remark varchar(200));
@@ -167,8 +167,8 @@ CREATE TABLE TTruckSource (TTruckSourceID varchar(40) NOT NULL PRIMARY KEY, Bran
 
 CREATE VIEW v_Job AS SELECT j.*, p.CoagentName AS PrincipalName, a.CoagentName AS AgentName FROM Job j
   LEFT JOIN Coagent p ON p.CoagentID = j.CoagentID LEFT JOIN Coagent a ON a.CoagentID = j.AgentID;
-CREATE VIEW VJobBalance AS SELECT b.*, c.CoagentName, a.AccountNO FROM JobBalance b
-  LEFT JOIN Coagent c ON c.CoagentID = b.CoagentID LEFT JOIN Account a ON a.AccountID = b.AccountID;
+CREATE VIEW VJobBalance AS SELECT b.*, c.CoagentName, a.AccountNO, j.BranchID FROM JobBalance b
+  LEFT JOIN Coagent c ON c.CoagentID = b.CoagentID LEFT JOIN Account a ON a.AccountID = b.AccountID LEFT JOIN Job j ON j.JobID = b.JobID;
 CREATE VIEW JobBalanceTotal AS SELECT JobID, MoneyType, SUM(CASE WHEN BalanceType = 'R' THEN Amount ELSE 0 END) AS Receivable,
   SUM(CASE WHEN BalanceType = 'P' THEN Amount ELSE 0 END) AS Payable, SUM(CASE BalanceType WHEN 'R' THEN Amount WHEN 'P' THEN -Amount ELSE 0 END) AS Profit
   FROM JobBalance GROUP BY JobID, MoneyType;
@@ -176,3 +176,16 @@ CREATE VIEW HKEVOrder AS SELECT o.*, COUNT(g.HKEGoodsID) AS GoodsCount, IFNULL(S
   FROM HKEOrder o LEFT JOIN HKEGoods g ON g.HKEOrderID = o.HKEOrderID GROUP BY o.HKEOrderID;
 CREATE VIEW VOrderGoods AS SELECT g.*, o.BranchID, o.CoagentID FROM HKEGoods g JOIN HKEOrder o ON o.HKEOrderID = g.HKEOrderID;
 CREATE VIEW VTTruckSource AS SELECT s.*, t.TruckNo FROM TTruckSource s LEFT JOIN TTruck t ON t.TTruckID = s.TTruckID;
+
+-- Billing: bills from fee lines, consolidation fees, customs and express billing.
+CREATE TABLE Fund (FundID varchar(40) NOT NULL PRIMARY KEY, BranchID varchar(40), CoagentID varchar(40), FundType char(1), MoneyType varchar(10), Amount decimal(18,2) DEFAULT 0,
+  IsConfirmed tinyint DEFAULT 0, ConfirmOpID varchar(40), ConfirmTime datetime, IsDisabled tinyint DEFAULT 0, CreateTime datetime, Remark varchar(200));
+CREATE TABLE FundAccount (FundAccountID varchar(40) NOT NULL PRIMARY KEY, FundID varchar(40), AccountID varchar(40), Amount decimal(18,2) DEFAULT 0);
+
+CREATE VIEW VAccount AS SELECT a.*, c.CoagentName, a.Amount - IFNULL(a.PaidAmount, 0) AS Outstanding FROM Account a LEFT JOIN Coagent c ON c.CoagentID = a.CoagentID;
+CREATE VIEW AccountFundInfo AS SELECT a.*, fa.FundID, fa.Amount AS FundAmount FROM Account a JOIN FundAccount fa ON fa.AccountID = a.AccountID;
+CREATE VIEW ConsolBalanceInfo AS SELECT b.*, c.CoagentName FROM ConsolBalance b LEFT JOIN Coagent c ON c.CoagentID = b.CoagentID;
+CREATE VIEW VCCoagentAccount AS SELECT b.*, c.CoagentName, j.BranchID FROM CJobBalance b LEFT JOIN Coagent c ON c.CoagentID = b.CoagentID
+  LEFT JOIN CJob j ON j.CJobID = b.CJobID WHERE IFNULL(b.AccountID, '') = '';
+CREATE VIEW VHKECoagentAccount AS SELECT b.*, c.CoagentName, o.BranchID FROM HKEBalance b LEFT JOIN Coagent c ON c.CoagentID = b.CoagentID
+  LEFT JOIN HKEOrder o ON o.HKEOrderID = b.HKEOrderID WHERE IFNULL(b.AccountID, '') = '';

@@ -30,7 +30,7 @@ namespace DormeVan.BusinessRules
             return Transaction(db =>
             {
                 foreach (DataRow file in Live(files.Tables[Table]))
-                    if (needNewBLNo && Empty(file["BLNo"])) file["BLNo"] = NewBLNo(db, file["JobID"].ToString());
+                    if (needNewBLNo && Empty(file["BLNo"])) Give(file, "BLNo", NewBLNo(db, file["JobID"].ToString()));
                 Save(db, files);
                 DataRow[] fileRows = Live(files.Tables[Table]);
                 if (fileRows.Length > 0) HandDown(Key, fileRows[0][Key], goods);

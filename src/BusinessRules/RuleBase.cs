@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using DormeVan.DataAccess;
@@ -48,18 +49,14 @@ namespace DormeVan.BusinessRules
         protected T Query(string queryFactor, string secuString) => ByCondition(And(queryFactor, secuString));
 
         /// <summary>The rows whose key is among the values of the first column of dsID.</summary>
-        protected T ByDSID(DataSet dsID)
+        protected T ByDSID(DataSet dsID) => Select<T>(Table, In(Key, dsID, out object[] values), values);
+
+        /// <summary>"column IN (@p0, @p1, ...)" over the values of the first column of dsID's first table ("1 = 0" when it has none).</summary>
+        protected static string In(string column, DataSet dsID, out object[] values)
         {
-            DataTable ids = dsID.Tables[0];
-            if (ids.Rows.Count == 0) return ByCondition("1 = 0");
-            string[] names = new string[ids.Rows.Count];
-            object[] values = new object[ids.Rows.Count];
-            for (int i = 0; i < names.Length; i++)
-            {
-                names[i] = "@p" + i;
-                values[i] = ids.Rows[i][0];
-            }
-            return Select<T>(Table, Key + " IN (" + string.Join(", ", names) + ")", values);
+            values = Live(dsID.Tables[0]).Select(r => r[0]).ToArray();
+            if (values.Length == 0) return "1 = 0";
+            return column + " IN (" + string.Join(", ", values.Select((v, i) => "@p" + i)) + ")";
         }
 
         /// <summary>One set with the rows of each table whose column of this entity's key is id, each under its own name.</summary>
@@ -83,16 +80,35 @@ namespace DormeVan.BusinessRules
         /// <summary>Saves all the sets in one transaction (see the other Save); true when saved.</summary>
         protected bool Save(params DataSet[] sets) => Transaction(db => Save(db, sets), sets);
 
+        /// <summary>The keys given to rows inside the running transaction, taken back if it fails.</summary>
+        private readonly List<(DataRow row, string column)> given = new List<(DataRow, string)>();
+
         /// <summary>Runs work in one transaction; once committed, the sets' changes are accepted. True when done.</summary>
-        protected static bool Transaction(Action<Database> work, params DataSet[] sets)
+        protected bool Transaction(Action<Database> work, params DataSet[] sets)
         {
-            using (Database db = new Database(true))
+            given.Clear();
+            try
             {
-                work(db);
-                db.Commit();
+                using (Database db = new Database(true))
+                {
+                    work(db);
+                    db.Commit();
+                }
+            }
+            catch
+            {
+                foreach (var (row, column) in given) row[column] = DBNull.Value;
+                throw;
             }
             foreach (DataSet ds in sets) ds?.AcceptChanges();
             return true;
+        }
+
+        /// <summary>Gives the row's empty column a value, to be taken back if the transaction fails.</summary>
+        protected void Give(DataRow row, string column, object value)
+        {
+            row[column] = value;
+            given.Add((row, column));
         }
 
         /// <summary>
@@ -109,7 +125,7 @@ namespace DormeVan.BusinessRules
                     string key = table.TableName == Table ? Key : table.TableName + "ID";
                     if (!table.Columns.Contains(key)) continue;
                     foreach (DataRow row in Live(table))
-                        if (row.RowState == DataRowState.Added && Empty(row[key])) row[key] = NewKey(db, table.TableName, row);
+                        if (row.RowState == DataRowState.Added && Empty(row[key])) Give(row, key, NewKey(db, table.TableName, row));
                     if (Live(table).Length > 0) HandDown(key, Live(table)[0][key], sets.Skip(i + 1).ToArray());
                 }
                 db.Save(sets[i]);
@@ -120,13 +136,13 @@ namespace DormeVan.BusinessRules
         protected static DataRow[] Live(DataTable table) => table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToArray();
 
         /// <summary>New rows of the sets whose column key is empty get the value.</summary>
-        protected static void HandDown(string key, object value, params DataSet[] sets)
+        protected void HandDown(string key, object value, params DataSet[] sets)
         {
             foreach (DataSet ds in sets.Where(s => s != null))
                 foreach (DataTable table in ds.Tables)
                     if (table.Columns.Contains(key))
                         foreach (DataRow row in Live(table))
-                            if (row.RowState == DataRowState.Added && Empty(row[key])) row[key] = value;
+                            if (row.RowState == DataRowState.Added && Empty(row[key])) Give(row, key, value);
         }
 
         /// <summary>A new key for a row of the table: NewXID(branchID) or NextXID().</summary>
