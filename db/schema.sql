@@ -189,3 +189,29 @@ CREATE VIEW VCCoagentAccount AS SELECT b.*, c.CoagentName, j.BranchID FROM CJobB
   LEFT JOIN CJob j ON j.CJobID = b.CJobID WHERE IFNULL(b.AccountID, '') = '';
 CREATE VIEW VHKECoagentAccount AS SELECT b.*, c.CoagentName, o.BranchID FROM HKEBalance b LEFT JOIN Coagent c ON c.CoagentID = b.CoagentID
   LEFT JOIN HKEOrder o ON o.HKEOrderID = b.HKEOrderID WHERE IFNULL(b.AccountID, '') = '';
+
+-- Payments, tax invoices and statistics.
+CREATE TABLE TaxInvoice (TaxInvoiceID varchar(40) NOT NULL PRIMARY KEY, TaxInvoiceNO varchar(50), CoagentID varchar(40), MoneyType varchar(10), Amount decimal(18,2) DEFAULT 0,
+  IsDisabled tinyint DEFAULT 0, Remark varchar(200));
+CREATE TABLE TaxInvoiceJobBalance (TaxInvoiceJobBalanceID varchar(40) NOT NULL PRIMARY KEY, TaxInvoiceID varchar(40), JobBalanceID varchar(40), Amount decimal(18,2));
+
+CREATE VIEW TaxInvoiceAccount AS SELECT DISTINCT t.TaxInvoiceID, a.* FROM TaxInvoiceJobBalance t
+  JOIN JobBalance b ON b.JobBalanceID = t.JobBalanceID JOIN Account a ON a.AccountID = b.AccountID;
+-- Each job's receivable, payable and profit in RMB (at the rate of each line's money type; RMB has none and counts 1).
+CREATE VIEW JobProfit AS SELECT j.JobID, j.BranchID, j.CoagentID, DATE_FORMAT(j.CreateTime, '%Y-%m') AS StatMonth,
+  IFNULL(SUM(CASE WHEN b.BalanceType = 'R' THEN b.Amount * IFNULL(r.Rate, 1) END), 0) AS Receivable,
+  IFNULL(SUM(CASE WHEN b.BalanceType = 'P' THEN b.Amount * IFNULL(r.Rate, 1) END), 0) AS Payable,
+  IFNULL(SUM(CASE b.BalanceType WHEN 'R' THEN b.Amount * IFNULL(r.Rate, 1) WHEN 'P' THEN -b.Amount * IFNULL(r.Rate, 1) END), 0) AS Profit
+  FROM Job j LEFT JOIN JobBalance b ON b.JobID = j.JobID
+  LEFT JOIN (SELECT MoneyType, MAX(Rate) AS Rate FROM ExchangeRate GROUP BY MoneyType) r ON r.MoneyType = b.MoneyType GROUP BY j.JobID;
+
+DELIMITER //
+-- Report: profit per partner and month of the jobs (JobProfit) that match the conditions (an empty one matches all).
+CREATE PROCEDURE sp_StatProfit(IN p_Mode VARCHAR(20), IN p_Condition1 TEXT, IN p_Condition2 TEXT, IN p_ColumnCondition TEXT)
+BEGIN
+  SET @s = CONCAT('SELECT CoagentID, StatMonth, SUM(Profit) AS Profit FROM JobProfit WHERE (', IF(IFNULL(p_Condition1, '') = '', '1 = 1', p_Condition1),
+    ') AND (', IF(IFNULL(p_Condition2, '') = '', '1 = 1', p_Condition2), ') AND (', IF(IFNULL(p_ColumnCondition, '') = '', '1 = 1', p_ColumnCondition),
+    ') GROUP BY CoagentID, StatMonth ORDER BY CoagentID, StatMonth');
+  PREPARE st FROM @s; EXECUTE st; DEALLOCATE PREPARE st;
+END //
+DELIMITER ;

@@ -69,6 +69,7 @@ namespace DormeVan.Tests
         [InlineData("FTJobBalance")]
         [InlineData("FileConfig")]
         [InlineData("FinanceSystemType")]
+        [InlineData("Fund")]
         [InlineData("HKEBalance")]
         [InlineData("HKEDispatch")]
         [InlineData("HKEGoods")]

@@ -1,0 +1,126 @@
+using System;
+using System.Data;
+using DormeVan.Common.Data;
+using System.Linq;
+using DormeVan.DataAccess;
+
+namespace DormeVan.BusinessRules
+{
+    /// <summary>
+    /// Fund 的业务规则。
+    /// </summary>
+    public class Fund : RuleBase<FundData>
+    {
+        public FundData GetFundByCondition(string condition) => ByCondition(condition);
+        public FundData GetFundByFundID(string id) => ByKey(id);
+        public FundData QueryFund(string queryFactor, string secuString) => Query(queryFactor, secuString);
+        public string NewFundID(string branchID) => NewID(branchID);
+
+        protected override bool ByBranch => true;
+
+        /// <summary>
+        /// Saves the fund (a new one gets its key) and its FundAccount rows (how much of it settles which bill);
+        /// each new share raises its bill's PaidAmount; one transaction.
+        /// </summary>
+        public bool Update(ref DataSet fundData, DataSet accountData)
+        {
+            DataSet fund = fundData;
+            DataRow[] shares = accountData == null ? new DataRow[0] : Live(accountData.Tables["FundAccount"]).Where(r => r.RowState == DataRowState.Added).ToArray();
+            return Transaction(db =>
+            {
+                Save(db, fund, accountData);
+                foreach (DataRow share in shares)
+                    db.Execute("UPDATE Account SET PaidAmount = IFNULL(PaidAmount, 0) + @p1 WHERE AccountID = @p0", share["AccountID"], share["Amount"]);
+            }, fund, accountData);
+        }
+
+        /// <summary>快速收支: a fund that settles the bills given in full.</summary>
+        public bool QuickFund(DataSet fundData, DataSet jobInvoiceData) => Transaction(db => Settle(db, fundData, jobInvoiceData), fundData);
+
+        /// <summary>The same for customs billing: the bill given is made from the CJobBalance lines in dsID, then settled by the fund.</summary>
+        public bool CQuickFund(DataSet fundData, DataSet accountData, DataSet dsID) => Transaction(db =>
+        {
+            new Account().Bill(db, accountData, "CJobBalance", dsID);
+            Settle(db, fundData, accountData);
+        }, fundData, accountData);
+
+        /// <summary>
+        /// Saves the fund with the outstanding amount of the bills whose keys are in the first column of bills as its amount,
+        /// a FundAccount row for each bill's outstanding amount, and the bills paid in full.
+        /// </summary>
+        private void Settle(Database db, DataSet fundData, DataSet bills)
+        {
+            string where = In("AccountID", bills, out object[] values);
+            DataTable open = db.Fill(new DataSet(), "Account", "SELECT AccountID, Amount - IFNULL(PaidAmount, 0) AS Outstanding FROM Account WHERE " + where, values).Tables[0];
+            DataRow fund = Live(fundData.Tables[Table])[0];
+            fund["Amount"] = open.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["Outstanding"]));
+            Save(db, fundData);
+            foreach (DataRow bill in open.Rows)
+            {
+                db.Execute("INSERT INTO FundAccount (FundAccountID, FundID, AccountID, Amount) VALUES (@p0, @p1, @p2, @p3)",
+                    NextID(db, "FundAccount"), fund[Key], bill["AccountID"], bill["Outstanding"]);
+                db.Execute("UPDATE Account SET PaidAmount = Amount WHERE AccountID = @p0", bill["AccountID"]);
+            }
+        }
+
+        /// <summary>
+        /// 检查资金账号: an empty string when the fund and its FundAccount rows in the set fit (same money type, shares
+        /// not above the fund's amount, no bill paid past its amount), else a message naming the first misfit.
+        /// </summary>
+        public string CheckFundAccount(DataSet dsFund)
+        {
+            DataRow fund = Live(dsFund.Tables[Table])[0];
+            DataRow[] shares = Live(dsFund.Tables["FundAccount"]);
+            if (shares.Sum(s => Convert.ToDecimal(s["Amount"])) > Convert.ToDecimal(fund["Amount"]))
+                return "The shares are above the fund's amount " + fund["Amount"] + ".";
+            using (Database db = new Database())
+                foreach (DataRow share in shares)
+                {
+                    DataRow bill = db.Fill(new DataSet(), "Account", "SELECT * FROM Account WHERE AccountID = @p0", share["AccountID"]).Tables[0].Rows[0];
+                    if (bill["MoneyType"].ToString() != fund["MoneyType"].ToString())
+                        return "Bill " + bill["AccountNO"] + " is in " + bill["MoneyType"] + ", the fund in " + fund["MoneyType"] + ".";
+                    if (Convert.ToDecimal(bill["PaidAmount"] is DBNull ? 0 : bill["PaidAmount"]) + Convert.ToDecimal(share["Amount"]) > Convert.ToDecimal(bill["Amount"]))
+                        return "Bill " + bill["AccountNO"] + " would be paid past its amount " + bill["Amount"] + ".";
+                }
+            return "";
+        }
+
+        /// <summary>财务确认: the funds in dsID are confirmed by that operator with the time.</summary>
+        public bool ConfirmFund(DataSet dsID, string opID)
+        {
+            string where = In(Key, dsID, out object[] values);
+            using (Database db = new Database())
+                db.Execute("UPDATE Fund SET IsConfirmed = 1, ConfirmOpID = @p" + values.Length + ", ConfirmTime = NOW() WHERE " + where, values.Concat(new[] { opID }).ToArray());
+            return true;
+        }
+
+        /// <summary>删除对外付款: the fund is disabled, its FundAccount rows removed and its bills' PaidAmount lowered again.</summary>
+        public bool DisableFund(string fundID)
+        {
+            bool found = false;
+            Transaction(db =>
+            {
+                db.Execute("UPDATE Account a JOIN FundAccount fa ON fa.AccountID = a.AccountID SET a.PaidAmount = IFNULL(a.PaidAmount, 0) - fa.Amount WHERE fa.FundID = @p0", fundID);
+                db.Execute("DELETE FROM FundAccount WHERE FundID = @p0", fundID);
+                found = db.Execute("UPDATE Fund SET IsDisabled = 1 WHERE FundID = @p0", fundID) > 0;
+            });
+            return found;
+        }
+
+        /// <summary>合作商预存金额: the partner's confirmed, not disabled received funds of that money type less what they already settle.</summary>
+        public decimal GetCoagentPrepayAmount(string coagentID, string moneyType)
+        {
+            using (Database db = new Database())
+                return Convert.ToDecimal(db.Scalar("SELECT IFNULL(SUM(f.Amount - IFNULL((SELECT SUM(fa.Amount) FROM FundAccount fa WHERE fa.FundID = f.FundID), 0)), 0) " +
+                    "FROM Fund f WHERE f.CoagentID = @p0 AND f.MoneyType = @p1 AND f.FundType = 'R' AND f.IsConfirmed = 1 AND IFNULL(f.IsDisabled, 0) = 0", coagentID, moneyType));
+        }
+
+        /// <summary>合作商资金数据列表: the branch's partners with their totals received and paid (funds not disabled).</summary>
+        public CoagentData GetCoagentFund(string branchID)
+        {
+            string total = "SELECT IFNULL(SUM(f.Amount), 0) FROM Fund f WHERE f.CoagentID = c.CoagentID AND IFNULL(f.IsDisabled, 0) = 0 AND f.FundType = ";
+            using (Database db = new Database())
+                return db.Fill(new CoagentData(), "Coagent", "SELECT c.*, (" + total + "'R') AS ReceivedAmount, (" + total + "'P') AS PaidAmount FROM Coagent c WHERE c.BranchID = @p0", branchID);
+        }
+    }
+}
