@@ -113,6 +113,13 @@ namespace DormeVan.Tests
             lines.Tables[0].Rows[1]["Amount"] = 40m;
             Assert.True(new AccountSystem().SaveFeeDispart(lines));
             Assert.Equal(new[] { 60m, 40m }, Lines(job).Tables[0].Rows.Cast<DataRow>().Select(r => (decimal)r["Amount"]));
+
+            string from = NewJob("SZ", false, ("R", "RMB", 100m)), to = NewJob("SZ", false, ("R", "RMB", 100m));
+            lines = new JobBalanceSystem().GetJobBalanceByCondition("JobID IN ('" + from + "', '" + to + "') ORDER BY JobID = '" + to + "'");
+            lines.Tables[0].Rows[0]["JobID"] = to;
+            lines.Tables[0].Rows[1].Delete();
+            Assert.ThrowsAny<Exception>(() => new AccountSystem().SaveFeeDispart(lines));
+            Assert.Single(Lines(from).Tables[0].Rows);
         }
 
         [Fact]

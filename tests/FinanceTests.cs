@@ -71,6 +71,20 @@ namespace DormeVan.Tests
             Assert.Contains(number, funds.CheckFundAccount(check("USD", 100m, 100m)));
             Assert.Contains(number, funds.CheckFundAccount(check("RMB", 200m, 150m)));
             Assert.Contains("fund's amount", funds.CheckFundAccount(check("RMB", 50m, 60m)));
+
+            DataSet twice = check("RMB", 600m, 60m);
+            twice.Tables["FundAccount"].ImportRow(twice.Tables["FundAccount"].Rows[0]);
+            Assert.Contains(number, funds.CheckFundAccount(twice));
+            twice.Tables["FundAccount"].Rows[1]["AccountID"] = "none";
+            Assert.Contains("none", funds.CheckFundAccount(twice));
+
+            DataSet two = FundSet("C1", "R", "USD", 10m);
+            two.Tables[0].ImportRow(FundSet("C1", "R", "RMB", 100m).Tables[0].Rows[0]);
+            two.Tables.Add(Shares((bill, 100m)).Tables[0].Copy());
+            two.Tables[0].Rows[1]["FundID"] = two.Tables["FundAccount"].Rows[0]["FundID"] = NewKey();
+            Assert.Equal("", funds.CheckFundAccount(two));
+            two.Tables["FundAccount"].Rows[0]["FundID"] = "";
+            Assert.Contains("fund's amount 10", funds.CheckFundAccount(two));
         }
 
         [Fact]
@@ -127,6 +141,9 @@ namespace DormeVan.Tests
             Assert.Equal(100m, invoices.GetTaxInvoiceByTaxInvoiceID(id).Tables[0].Rows[0]["Amount"]);
             Assert.Equal(2, invoices.GetTaxInvoiceJobBalanceByCondition("TaxInvoiceID = '" + id + "'").Tables[0].Rows.Count);
             Assert.Equal(bill, invoices.GetTaxInvoiceAccountByCondition("TaxInvoiceID = '" + id + "'").Tables[0].Rows.Cast<DataRow>().Single()["AccountID"]);
+            invoice.Tables[0].Rows[0]["Remark"] = "again";
+            Assert.True(invoices.SaveTaxInvoice(ref invoice, ref links, Ids(lines.Rows[0][0])));
+            Assert.Equal(100m, invoices.GetTaxInvoiceByTaxInvoiceID(id).Tables[0].Rows[0]["Amount"]);
 
             Assert.True(invoices.DisableTaxInvoice(id));
             Assert.Empty(invoices.GetTaxInvoiceJobBalanceByCondition("TaxInvoiceID = '" + id + "'").Tables[0].Rows);

@@ -36,6 +36,7 @@ namespace DormeVan.Tests
             Assert.Equal("R1", operators.GetOperatorRoleByOperatorID(id).Tables["OperatorRole"].Rows[0]["RoleID"]);
             Assert.True(operators.VerifyAccount(login, "secret"));
             Assert.False(operators.VerifyAccount(login, "wrong"));
+            Assert.False(operators.VerifyAccount(login, "Secret") || operators.VerifyAccount(login, "secret "));
             Assert.False(operators.VerifyAccount(NewKey(), "secret"));
 
             ds = operators.GetOperatorByOperatorID(id);

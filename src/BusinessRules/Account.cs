@@ -165,7 +165,8 @@ namespace DormeVan.BusinessRules
             DataSet jobs = new DataSet();
             jobs.Tables.Add().Columns.Add("JobID");
             foreach (DataRow row in lines.Rows)
-                jobs.Tables[0].Rows.Add(row["JobID", row.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current]);
+                foreach (DataRowVersion version in new[] { DataRowVersion.Original, DataRowVersion.Current })
+                    if (row.HasVersion(version)) jobs.Tables[0].Rows.Add(row["JobID", version]);
             string where = In("JobID", jobs, out object[] values);
             string totals = "SELECT JobID, BalanceType, MoneyType, SUM(Amount) AS Amount FROM JobBalance WHERE " + where + " GROUP BY JobID, BalanceType, MoneyType ORDER BY 1, 2, 3";
             return Transaction(db =>

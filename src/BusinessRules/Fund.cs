@@ -64,22 +64,29 @@ namespace DormeVan.BusinessRules
         }
 
         /// <summary>
-        /// 检查资金账号: an empty string when the fund and its FundAccount rows in the set fit (same money type, shares
-        /// not above the fund's amount, no bill paid past its amount), else a message naming the first misfit.
+        /// 检查资金账号: an empty string when the funds and their FundAccount rows in the set fit (each share belongs to the
+        /// fund whose FundID it carries, else the first: same money type, a fund's shares not above its amount, no bill
+        /// paid past its amount by the shares on it), else a message naming the first misfit.
         /// </summary>
         public string CheckFundAccount(DataSet dsFund)
         {
-            DataRow fund = Live(dsFund.Tables[Table])[0];
+            DataRow[] funds = Live(dsFund.Tables[Table]);
             DataRow[] shares = Live(dsFund.Tables["FundAccount"]);
-            if (shares.Sum(s => Convert.ToDecimal(s["Amount"])) > Convert.ToDecimal(fund["Amount"]))
-                return "The shares are above the fund's amount " + fund["Amount"] + ".";
+            DataRow FundOf(DataRow share) => funds.FirstOrDefault(f => f[Key].ToString() == share[Key].ToString()) ?? funds[0];
+            decimal Sum(Func<DataRow, bool> which) => shares.Where(which).Sum(s => Convert.ToDecimal(s["Amount"]));
+            foreach (DataRow fund in funds)
+                if (Sum(s => FundOf(s) == fund) > Convert.ToDecimal(fund["Amount"]))
+                    return "The shares are above the fund's amount " + fund["Amount"] + ".";
             using (Database db = new Database())
                 foreach (DataRow share in shares)
                 {
-                    DataRow bill = db.Fill(new DataSet(), "Account", "SELECT * FROM Account WHERE AccountID = @p0", share["AccountID"]).Tables[0].Rows[0];
+                    DataRowCollection found = db.Fill(new DataSet(), "Account", "SELECT * FROM Account WHERE AccountID = @p0", share["AccountID"]).Tables[0].Rows;
+                    if (found.Count == 0)
+                        return "Bill " + share["AccountID"] + " does not exist.";
+                    DataRow bill = found[0], fund = FundOf(share);
                     if (bill["MoneyType"].ToString() != fund["MoneyType"].ToString())
                         return "Bill " + bill["AccountNO"] + " is in " + bill["MoneyType"] + ", the fund in " + fund["MoneyType"] + ".";
-                    if (Convert.ToDecimal(bill["PaidAmount"] is DBNull ? 0 : bill["PaidAmount"]) + Convert.ToDecimal(share["Amount"]) > Convert.ToDecimal(bill["Amount"]))
+                    if (Convert.ToDecimal(bill["PaidAmount"] is DBNull ? 0 : bill["PaidAmount"]) + Sum(s => s["AccountID"].ToString() == share["AccountID"].ToString()) > Convert.ToDecimal(bill["Amount"]))
                         return "Bill " + bill["AccountNO"] + " would be paid past its amount " + bill["Amount"] + ".";
                 }
             return "";

@@ -15,9 +15,9 @@ namespace DormeVan.BusinessRules
 
         public bool VerifyOpertorID(string operatorID) => ByKey(operatorID).Tables[Table].Rows.Count > 0;
 
-        /// <summary>True only for an operator that is not disabled and whose login name and password match.</summary>
+        /// <summary>True only for an operator that is not disabled and whose login name and password match (the password exactly, as stored).</summary>
         public bool VerifyAccount(string userName, string passwd) =>
-            Select<OperatorData>(Table, "LoginName = @p0 AND Password = @p1 AND IFNULL(IsDisabled, 0) = 0", userName, passwd).Tables[Table].Rows.Count > 0;
+            Select<OperatorData>(Table, "LoginName = @p0 AND BINARY Password = @p1 AND IFNULL(IsDisabled, 0) = 0", userName, passwd).Tables[Table].Rows.Count > 0;
 
         public OperatorRoleData GetOperatorRoleByOperatorID(string id) => Select<OperatorRoleData>("OperatorRole", "OperatorID = @p0", id);
     }

@@ -1,4 +1,5 @@
 using System.Data;
+using System.Linq;
 using DormeVan.Common.Data;
 using DormeVan.DataAccess;
 
@@ -14,7 +15,7 @@ namespace DormeVan.BusinessRules
         public TaxInvoiceData QueryTaxInvoice(string queryFactor, string secuString) => Query(queryFactor, secuString);
 
         /// <summary>
-        /// Saves the invoice and its links (TaxInvoiceJobBalance) to the fee lines in idData; its amount is their sum; one transaction.
+        /// Saves the invoice and its links (TaxInvoiceJobBalance) to the fee lines in idData that it is not linked to yet; its amount is the sum of its links; one transaction.
         /// </summary>
         public bool Update(ref DataSet taxinvoiceData, ref DataSet taxInvoiceJobBalanceData, DataSet idData)
         {
@@ -23,8 +24,8 @@ namespace DormeVan.BusinessRules
             {
                 Save(db, invoice);
                 DataRow row = Live(invoice.Tables[Table])[0];
-                string where = In("JobBalanceID", idData, out object[] values);
-                foreach (DataRow line in db.Fill(new DataSet(), "JobBalance", "SELECT JobBalanceID, Amount FROM JobBalance WHERE " + where, values).Tables[0].Rows)
+                string where = In("JobBalanceID", idData, out object[] values) + " AND JobBalanceID NOT IN (SELECT JobBalanceID FROM TaxInvoiceJobBalance WHERE TaxInvoiceID = @p" + values.Length + ")";
+                foreach (DataRow line in db.Fill(new DataSet(), "JobBalance", "SELECT JobBalanceID, Amount FROM JobBalance WHERE " + where, values.Concat(new[] { row[Key] }).ToArray()).Tables[0].Rows)
                     links.Tables["TaxInvoiceJobBalance"].Rows.Add(NextID(db, "TaxInvoiceJobBalance"), row[Key], line["JobBalanceID"], line["Amount"]);
                 Save(db, links);
                 row["Amount"] = db.Scalar("SELECT IFNULL(SUM(Amount), 0) FROM TaxInvoiceJobBalance WHERE TaxInvoiceID = @p0", row[Key]);
