@@ -49,6 +49,11 @@ namespace DormeVan.Tests
             Assert.StartsWith("SZ" + DateTime.Now.ToString("yyMM"), fundID);
             Assert.Equal(30m, Bill(bill)["PaidAmount"]);
             Assert.Equal(fundID, Sync.GetDataSetBySQLCmd("SELECT FundID FROM FundAccount WHERE AccountID = '" + bill + "'").Tables[0].Rows[0][0]);
+            fund.Tables[0].Rows[0]["Amount"] = shares.Tables[0].Rows[0]["Amount"] = 60m;
+            Assert.True(new FundSystem().SaveFund(ref fund, shares));
+            Assert.Equal(60m, Bill(bill)["PaidAmount"]);
+            fund.Tables.Add(shares.Tables[0].Copy());
+            Assert.Equal("", new FundSystem().CheckFundAccount(fund));
 
             Assert.True(new FundSystem().DisableFund(fundID));
             Assert.Equal(0m, Bill(bill)["PaidAmount"]);
@@ -181,10 +186,11 @@ namespace DormeVan.Tests
 
             DataTable lines = new JobBalanceSystem().GetJobBalanceByCondition("JobID = '" + first + "' ORDER BY Amount DESC").Tables[0];
             string bill = (string)NewBill(first, "D", lines.Rows[0][0]).Tables[0].Rows[0]["AccountID"];
-            Sync.ExecSqlCommand("UPDATE Account SET BranchID = '" + branch + "', CoagentID = '" + coagent + "', PaidAmount = 25 WHERE AccountID = '" + bill + "'");
-            DataRow billed = stat.GetStatAccount(mine).Tables[0].Rows.Cast<DataRow>().Single();
+            NewBill(first, "C", lines.Rows[1][0]);
+            Sync.ExecSqlCommand("UPDATE Account SET BranchID = '" + branch + "', CoagentID = '" + coagent + "', PaidAmount = 25 WHERE JobID = '" + first + "'");
+            DataRow billed = stat.GetStatAccount(mine).Tables[0].Rows.Cast<DataRow>().Single(r => (string)r["AccountType"] == "D");
             Assert.Equal((100m, 25m, 75m), (Convert.ToDecimal(billed["Billed"]), Convert.ToDecimal(billed["Paid"]), Convert.ToDecimal(billed["Outstanding"])));
-            Assert.Equal(coagent, stat.GetStatAccountOfCoagent(mine).Tables[0].Rows.Cast<DataRow>().Single()["CoagentID"]);
+            Assert.Equal(coagent, stat.GetStatAccountOfCoagent(mine).Tables[0].Rows[0]["CoagentID"]);
             Assert.Equal(first, stat.GetFileAccount(bill).Tables[0].Rows.Cast<DataRow>().Single()["JobID"]);
 
             Sync.ExecSqlCommand("INSERT INTO TaxInvoice (TaxInvoiceID, CoagentID, MoneyType, Amount) VALUES ('" + NewKey() + "', '" + coagent + "', 'RMB', 88)");

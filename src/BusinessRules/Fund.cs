@@ -20,17 +20,20 @@ namespace DormeVan.BusinessRules
 
         /// <summary>
         /// Saves the fund (a new one gets its key) and its FundAccount rows (how much of it settles which bill);
-        /// each new share raises its bill's PaidAmount; one transaction.
+        /// each new, changed or deleted share moves its bill's PaidAmount by what it adds or takes away; one transaction.
         /// </summary>
         public bool Update(ref DataSet fundData, DataSet accountData)
         {
             DataSet fund = fundData;
-            DataRow[] shares = accountData == null ? new DataRow[0] : Live(accountData.Tables["FundAccount"]).Where(r => r.RowState == DataRowState.Added).ToArray();
+            DataRow[] shares = accountData == null ? new DataRow[0] : accountData.Tables["FundAccount"].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Unchanged).ToArray();
             return Transaction(db =>
             {
                 Save(db, fund, accountData);
                 foreach (DataRow share in shares)
-                    db.Execute("UPDATE Account SET PaidAmount = IFNULL(PaidAmount, 0) + @p1 WHERE AccountID = @p0", share["AccountID"], share["Amount"]);
+                    foreach (DataRowVersion version in new[] { DataRowVersion.Original, DataRowVersion.Current })
+                        if (share.HasVersion(version))
+                            db.Execute("UPDATE Account SET PaidAmount = IFNULL(PaidAmount, 0) + @p1 WHERE AccountID = @p0", share["AccountID", version],
+                                version == DataRowVersion.Original ? -Convert.ToDecimal(share["Amount", version]) : share["Amount", version]);
             }, fund, accountData);
         }
 
@@ -66,7 +69,7 @@ namespace DormeVan.BusinessRules
         /// <summary>
         /// 检查资金账号: an empty string when the funds and their FundAccount rows in the set fit (each share belongs to the
         /// fund whose FundID it carries, else the first: same money type, a fund's shares not above its amount, no bill
-        /// paid past its amount by the shares on it), else a message naming the first misfit.
+        /// paid past its amount by the shares on it, in place of what the saved ones among them paid), else a message naming the first misfit.
         /// </summary>
         public string CheckFundAccount(DataSet dsFund)
         {
@@ -86,7 +89,9 @@ namespace DormeVan.BusinessRules
                     DataRow bill = found[0], fund = FundOf(share);
                     if (bill["MoneyType"].ToString() != fund["MoneyType"].ToString())
                         return "Bill " + bill["AccountNO"] + " is in " + bill["MoneyType"] + ", the fund in " + fund["MoneyType"] + ".";
-                    if (Convert.ToDecimal(bill["PaidAmount"] is DBNull ? 0 : bill["PaidAmount"]) + Sum(s => s["AccountID"].ToString() == share["AccountID"].ToString()) > Convert.ToDecimal(bill["Amount"]))
+                    decimal saved = dsFund.Tables["FundAccount"].Rows.Cast<DataRow>().Where(s => s.HasVersion(DataRowVersion.Original) && s["AccountID", DataRowVersion.Original].ToString() == share["AccountID"].ToString())
+                        .Sum(s => Convert.ToDecimal(s["Amount", DataRowVersion.Original]));
+                    if (Convert.ToDecimal(bill["PaidAmount"] is DBNull ? 0 : bill["PaidAmount"]) - saved + Sum(s => s["AccountID"].ToString() == share["AccountID"].ToString()) > Convert.ToDecimal(bill["Amount"]))
                         return "Bill " + bill["AccountNO"] + " would be paid past its amount " + bill["Amount"] + ".";
                 }
             return "";

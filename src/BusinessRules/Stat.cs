@@ -20,11 +20,11 @@ namespace DormeVan.BusinessRules
         /// <summary>The same per month.</summary>
         public DataSet GetTrendStat(string whereString) => GetBusiStat("StatMonth", whereString);
 
-        /// <summary>Billed, paid and outstanding per money type (bills not disabled).</summary>
-        public DataSet GetStatAccount(string whereString) => AccountStat("MoneyType", whereString);
+        /// <summary>Billed, paid and outstanding per kind of bill (D debit, C credit) and money type (bills not disabled).</summary>
+        public DataSet GetStatAccount(string whereString) => AccountStat("AccountType, MoneyType", whereString);
 
         /// <summary>The same per partner.</summary>
-        public DataSet GetStatAccountOfCoagent(string whereString) => AccountStat("CoagentID, CoagentName, MoneyType", whereString);
+        public DataSet GetStatAccountOfCoagent(string whereString) => AccountStat("CoagentID, CoagentName, AccountType, MoneyType", whereString);
 
         private static DataSet AccountStat(string groupBy, string whereString) =>
             Rows("StatAccount", "SELECT " + groupBy + ", SUM(Amount) AS Billed, SUM(IFNULL(PaidAmount, 0)) AS Paid, SUM(Outstanding) AS Outstanding FROM VAccount" +
