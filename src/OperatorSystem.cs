@@ -13,7 +13,7 @@ namespace DormeVan.BusinessFacade
             try
             {
                 Operator poOperatorRule = new Operator();
-                return poOperatorRule.VerifyOpertorID(operatorID);
+                return poOperatorRule.VerifyOperatorID(operatorID);
 
             }
             catch (Exception ex)

@@ -13,7 +13,7 @@ namespace DormeVan.BusinessRules
         public OperatorData QueryOperator(string queryFactor, string secuString) => Query(queryFactor, secuString);
         public bool Update(DataSet operatorData, DataSet operatorRoleData, DataSet operatorDefaultWindowData) => Save(operatorData, operatorRoleData, operatorDefaultWindowData);
 
-        public bool VerifyOpertorID(string operatorID) => ByKey(operatorID).Tables[Table].Rows.Count > 0;
+        public bool VerifyOperatorID(string operatorID) => ByKey(operatorID).Tables[Table].Rows.Count > 0;
 
         /// <summary>True only for an operator that is not disabled and whose login name and password match (the password exactly, as stored).</summary>
         public bool VerifyAccount(string userName, string passwd) =>
