@@ -12,8 +12,8 @@ namespace DormeVan.BusinessFacade
         {
             try
             {
-                Role poRoleRole = new Role();
-                RoleData moRoleData = poRoleRole.GetRoleByRoleID(roleID);
+                Role poRoleRule = new Role();
+                RoleData moRoleData = poRoleRule.GetRoleByRoleID(roleID);
                 return moRoleData;
 
             }
@@ -27,9 +27,9 @@ namespace DormeVan.BusinessFacade
         {
             try
             {
-                Role poRoleDefRole = new Role();
-                RoleDefData moRoleData = poRoleDefRole.GetRoleDefByRoleID(id);
-                return moRoleData;
+                Role poRoleRule = new Role();
+                RoleDefData moRoleDefData = poRoleRule.GetRoleDefByRoleID(id);
+                return moRoleDefData;
 
             }
             catch (Exception ex)
@@ -42,8 +42,8 @@ namespace DormeVan.BusinessFacade
         {
             try
             {
-                Role poRoleRole = new Role();
-                SecuObjData moSecuObjData = poRoleRole.GetSecuObjByRoleID(roleID);
+                Role poRoleRule = new Role();
+                SecuObjData moSecuObjData = poRoleRule.GetSecuObjByRoleID(roleID);
                 return moSecuObjData;
 
             }
@@ -57,8 +57,8 @@ namespace DormeVan.BusinessFacade
         {
             try
             {
-                Role poRoleRole = new Role();
-                SecuObjData moSecuObjData = poRoleRole.GetSecuObjByCondition(condition);
+                Role poRoleRule = new Role();
+                SecuObjData moSecuObjData = poRoleRule.GetSecuObjByCondition(condition);
                 return moSecuObjData;
 
             }
@@ -73,8 +73,8 @@ namespace DormeVan.BusinessFacade
         {
             try
             {
-                Role poRoleRole = new Role();
-                RoleData moRoleData = poRoleRole.GetRoleByCondition(condition);
+                Role poRoleRule = new Role();
+                RoleData moRoleData = poRoleRule.GetRoleByCondition(condition);
                 return moRoleData;
 
             }
@@ -88,9 +88,9 @@ namespace DormeVan.BusinessFacade
         {
             try
             {
-                Role poRoleDefRole = new Role();
-                DataSet moRoleData = poRoleDefRole.GetRoleDefByCondition(condition);
-                return moRoleData;
+                Role poRoleRule = new Role();
+                DataSet moRoleDefData = poRoleRule.GetRoleDefByCondition(condition);
+                return moRoleDefData;
 
             }
             catch (Exception ex)
@@ -103,8 +103,8 @@ namespace DormeVan.BusinessFacade
         {
             try
             {
-                Role poRoleRole = new Role();
-                RoleData moRoleData = poRoleRole.QueryRole(queryFactor, secuString);
+                Role poRoleRule = new Role();
+                RoleData moRoleData = poRoleRule.QueryRole(queryFactor, secuString);
                 return moRoleData;
             }
             catch (Exception ex)
@@ -117,8 +117,8 @@ namespace DormeVan.BusinessFacade
         {
             try
             {
-                Role poRoleRole = new Role();
-                return poRoleRole.Update(ref roleData, ref roleDefData);
+                Role poRoleRule = new Role();
+                return poRoleRule.Update(ref roleData, ref roleDefData);
             }
             catch (Exception ex)
             {
