@@ -115,7 +115,7 @@ namespace DormeVan.Tests
         public void QuickFundsSettleTheirBillsInFull()
         {
             string first = NewBillOf(100m), second = NewBillOf(50m);
-            DataSet part = FundSet("C1", "R", "RMB", 20m), none = null;
+            DataSet part = FundSet("C1", "R", "RMB", 20m);
             new FundSystem().SaveFund(ref part, Shares((second, 20m)));
             DataSet fund = FundSet("C1", "R", "RMB", 0m);
             Assert.True(new FundSystem().QuickFund(fund, Ids(first, second)));
