@@ -43,8 +43,8 @@ namespace DormeVan.BusinessFacade
             try
             {
                 OAStatDailyTarget poOAStatDailyTargetRule = new OAStatDailyTarget();
-                OAStatDailyTargetData moOAStatDailyData = poOAStatDailyTargetRule.GetOAStatDailyTargetByCondition(condition);
-                return moOAStatDailyData;
+                OAStatDailyTargetData moOAStatDailyTargetData = poOAStatDailyTargetRule.GetOAStatDailyTargetByCondition(condition);
+                return moOAStatDailyTargetData;
 
             }
             catch (Exception ex)
